@@ -1,0 +1,142 @@
+using System;
+using System.IO;
+using System.Collections.Generic;
+using System.Text;
+using LZ4ps;
+using UnityEngine;
+
+/// <summary>
+///  二进制文件排序读取器
+/// </summary>
+public class VersionSortReader
+{
+	public Dictionary<string,VersionSortAsset> dict = new Dictionary<string, VersionSortAsset>();
+	
+	public List<VersionSortAsset> list = new List<VersionSortAsset>();
+	
+	/// <summary>
+	/// Only one collection is filled: list when useList is true, dict otherwise.
+	/// </summary>
+	private bool useList;
+	public VersionSortReader(bool useList, byte[] bytes)
+	{
+		this.useList = useList;
+		ParseLZ4(bytes);
+	}
+	
+	public void ParseLZ4(byte[] bytes)
+	{
+		// Decoding first uses a 5 MiB output buffer. If that throws, it retries once with 20 MiB,
+		// and a second failure reaches the caller.
+		byte[] buffer = new byte[1024 * 1024 * 5];
+		int size = 0;
+		try
+		{
+			size = LZ4Codec.Decode32(bytes, 0, bytes.Length, buffer,0,-1,false);
+		}catch(Exception)
+		{
+			buffer = new byte[1024 * 1024 * 20];
+			size = LZ4Codec.Decode32(bytes, 0, bytes.Length, buffer,0,-1,false);
+		}
+		
+		ReadByBinaryReader(buffer);
+	}
+	
+	public void ReadByBinaryReader(byte[] bytes)
+	{
+		MemoryStream ms = new MemoryStream(bytes);
+		BinaryReader br = new BinaryReader(ms,Encoding.UTF8);
+		
+		int size = br.ReadInt32();
+		
+		string path = string.Empty;
+		string size1 = string.Empty;
+		string md5 = string.Empty;
+		string sort = string.Empty;
+		string patchVersion = string.Empty;
+		for(int i=0;i<size;i++)
+		{
+			// Each record is five length-prefixed UTF-8 strings in this order, which differs from
+			// the constructor's argument order.
+			path = br.ReadString();
+			size1 = br.ReadString();
+			sort = br.ReadString();
+			patchVersion = br.ReadString();
+			md5 = br.ReadString();
+			if(path!=null&&path.Length>0)
+			{
+				if(useList)
+				{
+					list.Add(new VersionSortAsset(path,size1,md5,sort,patchVersion));
+				}else
+				{
+					// A duplicate path throws here.
+					dict.Add(path,new VersionSortAsset(path,size1,md5,sort,patchVersion));
+				}
+			}
+		}
+		br.Close();
+	}
+}
+
+/// <summary>
+/// 文件版本描述
+/// </summary>
+public class VersionSortAsset:IComparable
+{
+	private string path;
+
+	/**文件大小*/
+	private string size;
+
+	private string sort;
+	
+	private string md5;
+	
+	private string patchVersion;
+
+	public int status = 1;
+	
+	public VersionSortAsset(string path,string size,string md5,string sort,string patchVersion)
+	{
+		this.path = path;
+		this.size = size;
+		this.md5 = md5;
+		this.sort = sort;
+		this.patchVersion = patchVersion;
+	}
+	
+	public string Path{
+		get{return path;}
+	}
+	
+	public string Size{
+		get{return size;}
+	}
+	
+	public string Sort{
+		get{return sort;}
+	}
+	
+	public string Md5
+	{
+		get{return md5;}
+	}
+	
+	public string PatchVersion{
+		get{return patchVersion;}
+	}
+
+	public int CompareTo (object obj) {
+		VersionSortAsset t = obj as VersionSortAsset;
+		// Sorts descending by sort compared as text, not as a number, so "9" comes before "10". A
+		// null on either side counts as equal.
+		if(sort!=null&&t.sort!=null)
+		{
+			return t.sort.CompareTo(sort);
+		}else
+		{
+			return 0;
+		}
+	}
+}
