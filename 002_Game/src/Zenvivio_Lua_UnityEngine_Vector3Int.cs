@@ -558,6 +558,7 @@ public class Zenvivio_Lua_UnityEngine_Vector3Int : LuaObject
 			int a1;
 			checkType(l,3,out a1);
 			self[v]=a1;
+			setBack(l,self);
 			pushValue(l,true);
 			return 1;
 		}

@@ -1,0 +1,22 @@
+// Plain stand-in of UnityEngine.Component: belongs to a GameObject and forwards lookups to it.
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        internal GameObject go;
+
+        public GameObject gameObject { get { return go; } internal set { go = value; } }
+        public Transform transform { get { return go.transform; } }
+        public override string name { get { return go.name; } set { go.name = value; } }
+        public bool CompareTag(string t) { return go.tag == t; }
+
+        internal override void DestroyNow()
+        {
+            destroyed = true;
+            go.components.Remove(this);
+        }
+
+        public T GetComponent<T>() { return go.GetComponent<T>(); }
+        public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
+    }
+}

@@ -1,0 +1,81 @@
+// Plain stand-in of Unity's coroutine: a stack of IEnumerators stepped by the host's frame loop.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class YieldInstruction { }
+
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+        public object Current { get { return null; } }
+        public bool MoveNext() { return keepWaiting; }
+        public void Reset() { }
+    }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal float seconds;
+        public WaitForSeconds(float seconds) { this.seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly MonoBehaviour owner;
+        internal bool done;
+        readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
+        object wait;
+        float until;
+        int frame = -1;
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            this.owner = owner;
+            if (routine != null) stack.Push(routine); else done = true;
+        }
+
+        internal void Stop() { done = true; Host.coroutines.Remove(this); }
+
+        internal bool Ready()
+        {
+            if (done || frame == Time.frameCount) return false;
+            if (wait == null || wait is WaitForEndOfFrame) return true;
+            if (wait is WaitForSeconds) return Time.time >= until;
+            var a = wait as AsyncOperation;
+            if (a != null) return a.isDone;
+            var c = wait as Coroutine;
+            if (c != null) return c.done;
+            var y = wait as CustomYieldInstruction;
+            if (y != null) return !y.keepWaiting;
+            return true;
+        }
+
+        internal void Step()
+        {
+            frame = Time.frameCount;
+            while (!done)
+            {
+                var top = stack.Peek();
+                bool moved;
+                try { moved = top.MoveNext(); }
+                catch (Exception e) { Debug.LogException(e); Stop(); return; }
+                if (!moved)
+                {
+                    stack.Pop();
+                    if (stack.Count == 0) Stop();
+                    continue;
+                }
+                wait = top.Current;
+                var inner = wait as IEnumerator;
+                if (inner != null && !(wait is CustomYieldInstruction)) { stack.Push(inner); continue; }
+                var w = wait as WaitForSeconds;
+                if (w != null) until = Time.time + w.seconds;
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Plain stand-in of Unity's Graphics and Handheld: each call is recorded, nothing is drawn or played.
+namespace UnityEngine
+{
+	public enum FullScreenMovieControlMode { Full = 0, Minimal = 1, CancelOnInput = 2, Hidden = 3 }
+
+	public class Graphics
+	{
+		public static Texture lastBlitSource;
+		public static RenderTexture lastBlitDest;
+		public static Material lastBlitMaterial;
+
+		public static void Blit(Texture source, RenderTexture dest) { Blit(source, dest, null); }
+		public static void Blit(Texture source, RenderTexture dest, Material mat)
+		{
+			lastBlitSource = source;
+			lastBlitDest = dest;
+			lastBlitMaterial = mat;
+		}
+	}
+
+	public class Handheld
+	{
+		public static string lastMoviePath;
+		public static Color lastMovieBgColor;
+		public static FullScreenMovieControlMode lastMovieControlMode;
+
+		public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode)
+		{
+			lastMoviePath = path;
+			lastMovieBgColor = bgColor;
+			lastMovieControlMode = controlMode;
+			return true;
+		}
+	}
+}

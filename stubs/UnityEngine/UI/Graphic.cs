@@ -1,0 +1,85 @@
+// Plain stand-in of Unity UI's graphics: Graphic, MaskableGraphic, Image, RawImage, Text; state kept, nothing drawn.
+using System;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public abstract class Graphic : UIBehaviour
+	{
+		static Material s_Default;
+		[SerializeField] protected Material m_Material;
+		[SerializeField] Color m_Color = Color.white;
+		[SerializeField] bool m_RaycastTarget = true;
+
+		public static Material defaultGraphicMaterial { get { return s_Default ?? (s_Default = new Material(Shader.Find("UI/Default"))); } }
+
+		public virtual Color color { get { return m_Color; } set { if (m_Color == value) return; m_Color = value; SetVerticesDirty(); } }
+		public virtual Material defaultMaterial { get { return defaultGraphicMaterial; } }
+		public virtual Material material { get { return m_Material != null ? m_Material : defaultMaterial; } set { if (m_Material == value) return; m_Material = value; SetMaterialDirty(); } }
+		public virtual Texture mainTexture { get { return null; } }
+		public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
+		public RectTransform rectTransform { get { return transform as RectTransform; } }
+		public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
+
+		public bool verticesDirty { get; private set; }
+		public bool materialDirty { get; private set; }
+		public virtual void SetAllDirty() { SetVerticesDirty(); SetMaterialDirty(); }
+		public virtual void SetVerticesDirty() { verticesDirty = true; }
+		public virtual void SetMaterialDirty() { materialDirty = true; }
+
+		protected virtual void OnPopulateMesh(VertexHelper vh)
+		{
+			Rect r = rectTransform != null ? rectTransform.rect : new Rect();
+			Color32 c = color;
+			vh.Clear();
+			vh.AddVert(new Vector3(r.xMin, r.yMin), c, new Vector2(0f, 0f));
+			vh.AddVert(new Vector3(r.xMin, r.yMax), c, new Vector2(0f, 1f));
+			vh.AddVert(new Vector3(r.xMax, r.yMax), c, new Vector2(1f, 1f));
+			vh.AddVert(new Vector3(r.xMax, r.yMin), c, new Vector2(1f, 0f));
+			vh.AddTriangle(0, 1, 2);
+			vh.AddTriangle(2, 3, 0);
+		}
+
+		protected override void OnEnable() { base.OnEnable(); SetAllDirty(); }
+	}
+
+	public abstract class MaskableGraphic : Graphic
+	{
+		[SerializeField] bool m_Maskable = true;
+		public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
+	}
+
+	public class Image : MaskableGraphic
+	{
+		public static Func<string, Object> GetMaterial;
+		public static Func<string, Object> GetSprite;
+
+		[SerializeField] Sprite m_Sprite;
+		public Sprite sprite { get { return m_Sprite; } set { if (m_Sprite == value) return; m_Sprite = value; SetAllDirty(); } }
+		public override Texture mainTexture { get { return m_Sprite == null ? null : m_Sprite.texture; } }
+	}
+
+	public class RawImage : MaskableGraphic
+	{
+		[SerializeField] Texture m_Texture;
+		[SerializeField] Rect m_UVRect = new Rect(0f, 0f, 1f, 1f);
+		public Texture texture { get { return m_Texture; } set { if (m_Texture == value) return; m_Texture = value; SetMaterialDirty(); } }
+		public Rect uvRect { get { return m_UVRect; } set { m_UVRect = value; SetVerticesDirty(); } }
+		public override Texture mainTexture { get { return m_Texture; } }
+	}
+
+	public class Text : MaskableGraphic
+	{
+		[SerializeField] protected string m_Text = string.Empty;
+		[SerializeField] Font m_Font;
+		[SerializeField] int m_FontSize = 14;
+		[SerializeField] FontStyle m_FontStyle;
+		[SerializeField] TextAnchor m_Alignment;
+
+		public virtual string text { get { return m_Text; } set { value = value ?? string.Empty; if (m_Text == value) return; m_Text = value; SetVerticesDirty(); } }
+		public Font font { get { return m_Font; } set { m_Font = value; SetAllDirty(); } }
+		public int fontSize { get { return m_FontSize; } set { m_FontSize = value; SetVerticesDirty(); } }
+		public FontStyle fontStyle { get { return m_FontStyle; } set { m_FontStyle = value; SetVerticesDirty(); } }
+		public TextAnchor alignment { get { return m_Alignment; } set { m_Alignment = value; SetVerticesDirty(); } }
+	}
+}

@@ -1,0 +1,61 @@
+// Plain stand-in of Unity UI's controls: Selectable, Button, Slider; pointer events drive their UnityEvents.
+using System;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI
+{
+	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
+	{
+		[SerializeField] bool m_Interactable = true;
+		[SerializeField] Graphic m_TargetGraphic;
+
+		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
+		public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
+
+		public virtual bool IsInteractable() { return m_Interactable; }
+		public virtual void OnPointerDown(PointerEventData eventData) { }
+		public virtual void OnPointerUp(PointerEventData eventData) { }
+		public virtual void OnPointerEnter(PointerEventData eventData) { }
+		public virtual void OnPointerExit(PointerEventData eventData) { }
+	}
+
+	public class Button : Selectable, IPointerClickHandler
+	{
+		[Serializable] public class ButtonClickedEvent : UnityEvent { }
+
+		[SerializeField] ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
+		public ButtonClickedEvent onClick { get { return m_OnClick; } set { m_OnClick = value; } }
+
+		public virtual void OnPointerClick(PointerEventData eventData)
+		{
+			if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable()) m_OnClick.Invoke();
+		}
+	}
+
+	public class Slider : Selectable
+	{
+		[Serializable] public class SliderEvent : UnityEvent<float> { }
+
+		[SerializeField] float m_MinValue;
+		[SerializeField] float m_MaxValue = 1f;
+		[SerializeField] protected float m_Value;
+		[SerializeField] SliderEvent m_OnValueChanged = new SliderEvent();
+
+		public float minValue { get { return m_MinValue; } set { m_MinValue = value; } }
+		public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; } }
+		public SliderEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
+
+		public virtual float value
+		{
+			get { return m_Value; }
+			set
+			{
+				float v = Mathf.Clamp(value, m_MinValue, m_MaxValue);
+				if (m_Value == v) return;
+				m_Value = v;
+				m_OnValueChanged.Invoke(v);
+			}
+		}
+	}
+}
