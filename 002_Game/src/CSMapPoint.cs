@@ -142,7 +142,7 @@ public sealed class CSMapPoint : IHeapItem<CSMapPoint>
     public void Reset()
     {
 		IsOpen = 0;
-		IsOpen = 0;
+		IsClose = 0;
 		// Old entries stay in the array and are overwritten by the next AddNeighbour calls.
 		neighbournum = 0;
 	}

@@ -134,7 +134,7 @@ public class EraserImage : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
                 int I = i * i;
                 int J = j * j;
                 int index = ey * xpixel + ex;
-                if (index >= 0 && index < check.Length && !check[index])
+                if (ex >= 0 && ex < xpixel && index >= 0 && index < check.Length && !check[index])
                 {
                     // This is a circle of radius pixelrange; a radius of 30 tests a 61 by 61
                     // square.
@@ -173,7 +173,7 @@ public class EraserImage : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
                 int tempx = (int)(start.x + dir.x * dist - nVector.x * w);
                 int tempy = (int)(start.y + dir.y * dist - nVector.y * w);
                 int index = tempy * xpixel + tempx;
-                if (index < check.Length && index >= 0 && cols[index].a > minalpha && !check[index])
+                if (tempx >= 0 && tempx < xpixel && index < check.Length && index >= 0 && cols[index].a > minalpha && !check[index])
                 {
                     cols[index].a = 0f;
                     result = true;

@@ -3,6 +3,7 @@ using SLua;
 using System;
 using UnityEngine;
 
+[CustomLuaClass]
 public class LuaCallCycleBase : MonoBehaviour
 {
     public LuaCallCycleBase()

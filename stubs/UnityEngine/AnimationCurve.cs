@@ -28,16 +28,6 @@ namespace UnityEngine
 		public int length { get { return list.Count; } }
 		public Keyframe this[int index] { get { return list[index]; } }
 
-		public int AddKey(float time, float value) { return AddKey(new Keyframe(time, value)); }
-		public int AddKey(Keyframe key)
-		{
-			if (list.Exists(k => k.time == key.time)) return -1;
-			int i = list.FindIndex(k => k.time > key.time);
-			if (i < 0) i = list.Count;
-			list.Insert(i, key);
-			return i;
-		}
-
 		public float Evaluate(float time)
 		{
 			if (list.Count == 0) return 0f;

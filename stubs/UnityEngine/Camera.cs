@@ -14,6 +14,12 @@ namespace UnityEngine
 		public int cullingMask = -1;
 		public DepthTextureMode depthTextureMode;
 
+		readonly System.Collections.Generic.List<Rendering.CommandBuffer>[] buffers = new System.Collections.Generic.List<Rendering.CommandBuffer>[8];
+		System.Collections.Generic.List<Rendering.CommandBuffer> Buffers(Rendering.CameraEvent evt) { return buffers[(int)evt] ?? (buffers[(int)evt] = new System.Collections.Generic.List<Rendering.CommandBuffer>()); }
+		public void AddCommandBuffer(Rendering.CameraEvent evt, Rendering.CommandBuffer buffer) { Buffers(evt).Add(buffer); }
+		public void RemoveCommandBuffer(Rendering.CameraEvent evt, Rendering.CommandBuffer buffer) { Buffers(evt).Remove(buffer); }
+		public Rendering.CommandBuffer[] GetCommandBuffers(Rendering.CameraEvent evt) { return Buffers(evt).ToArray(); }
+
 		public int pixelWidth { get { return Screen.width; } }
 		public int pixelHeight { get { return Screen.height; } }
 		public float aspect { get { return (float)pixelWidth / pixelHeight; } }

@@ -18,5 +18,12 @@ namespace UnityEngine
 
         public T GetComponent<T>() { return go.GetComponent<T>(); }
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            var r = new System.Collections.Generic.List<T>();
+            if (includeInactive || go.activeInHierarchy) r.AddRange(go.GetComponents<T>());
+            foreach (Transform child in transform) r.AddRange(child.GetComponentsInChildren<T>(includeInactive));
+            return r.ToArray();
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace UnityEngine
         Transform tr;
 
         public string tag = "Untagged";
+        public int layer;
 
         public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }

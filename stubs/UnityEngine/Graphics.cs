@@ -16,6 +16,18 @@ namespace UnityEngine
 			lastBlitDest = dest;
 			lastBlitMaterial = mat;
 		}
+
+		public static Material lastInstancedMaterial;
+		public static Matrix4x4[] lastInstancedMatrices;
+		public static MaterialPropertyBlock lastInstancedProperties;
+
+		public static void DrawMeshInstanced(Mesh mesh, int submeshIndex, Material material, Matrix4x4[] matrices, int count, MaterialPropertyBlock properties)
+		{
+			lastInstancedMaterial = material;
+			lastInstancedMatrices = System.Array.ConvertAll(matrices, m => m);
+			System.Array.Resize(ref lastInstancedMatrices, count);
+			lastInstancedProperties = properties;
+		}
 	}
 
 	public class Handheld

@@ -1,15 +1,11 @@
 // Plain stand-in of Unity's lights, lightmaps and fog settings: values kept, nothing lit.
 namespace UnityEngine
 {
-	public enum LightType { Spot, Directional, Point }
 	public enum LightmapsMode { NonDirectional = 0, CombinedDirectional = 1 }
 	public enum FogMode { Linear = 1, Exponential = 2, ExponentialSquared = 3 }
 
 	public sealed class Light : Behaviour
 	{
-		public LightType type = LightType.Directional;
-		public Color color = Color.white;
-		public float intensity = 1f;
 		public int cullingMask = -1;
 	}
 

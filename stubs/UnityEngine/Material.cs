@@ -26,7 +26,17 @@ namespace UnityEngine
 			}
 		}
 
-		public bool isSupported { get { return true; } }
+
+		static readonly Dictionary<string, Vector4> globals = new Dictionary<string, Vector4>();
+		public static void SetGlobalVector(string name, Vector4 value) { lock (globals) globals[name] = value; }
+		public static Vector4 GetGlobalVector(string name) { Vector4 v; lock (globals) globals.TryGetValue(name, out v); return v; }
+	}
+
+	public sealed class MaterialPropertyBlock
+	{
+		readonly Dictionary<string, Vector4[]> arrays = new Dictionary<string, Vector4[]>();
+		public void SetVectorArray(string name, Vector4[] values) { arrays[name] = (Vector4[])values.Clone(); }
+		public Vector4[] GetVectorArray(string name) { Vector4[] v; arrays.TryGetValue(name, out v); return v; }
 	}
 
 	public class Material : Object
@@ -46,12 +56,9 @@ namespace UnityEngine
 
 		public Shader shader { get; set; }
 		public int renderQueue { get; set; }
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 
 		T Get<T>(string name) { object v; return props.TryGetValue(name, out v) && v is T ? (T)v : default(T); }
 
-		public bool HasProperty(string name) { return props.ContainsKey(name); }
 		public void SetFloat(string name, float value) { props[name] = value; }
 		public float GetFloat(string name) { return Get<float>(name); }
 		public void SetInt(string name, int value) { props[name] = (float)value; }

@@ -67,16 +67,7 @@ namespace UnityEngine
 			Vector4 r = this * new Vector4(p.x, p.y, p.z, 1f);
 			return new Vector3(r.x, r.y, r.z) / r.w;
 		}
-		public Vector3 MultiplyPoint3x4(Vector3 p) { Vector4 r = this * new Vector4(p.x, p.y, p.z, 1f); return new Vector3(r.x, r.y, r.z); }
-		public Vector3 MultiplyVector(Vector3 v) { Vector4 r = this * new Vector4(v.x, v.y, v.z, 0f); return new Vector3(r.x, r.y, r.z); }
-
-		public Vector4 GetColumn(int i) { return new Vector4(this[0, i], this[1, i], this[2, i], this[3, i]); }
 		public void SetColumn(int i, Vector4 v) { for (int k = 0; k < 4; k++) this[k, i] = v[k]; }
-
-		public Matrix4x4 transpose
-		{
-			get { Matrix4x4 r = new Matrix4x4(); for (int i = 0; i < 4; i++) for (int j = 0; j < 4; j++) r[i, j] = this[j, i]; return r; }
-		}
 
 		public Matrix4x4 inverse { get { return Inverse(this); } }
 
@@ -121,12 +112,6 @@ namespace UnityEngine
 			m.m22 = (zFar + zNear) / (zNear - zFar); m.m23 = 2f * zFar * zNear / (zNear - zFar);
 			m.m32 = -1f;
 			return m;
-		}
-
-		public override string ToString()
-		{
-			return string.Format("{0:F5}\t{1:F5}\t{2:F5}\t{3:F5}\n{4:F5}\t{5:F5}\t{6:F5}\t{7:F5}\n{8:F5}\t{9:F5}\t{10:F5}\t{11:F5}\n{12:F5}\t{13:F5}\t{14:F5}\t{15:F5}\n",
-				m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m30, m31, m32, m33);
 		}
 	}
 }

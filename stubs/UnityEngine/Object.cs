@@ -18,6 +18,7 @@ namespace UnityEngine
         public override string ToString() { return name + " (" + GetType().FullName + ")"; }
         public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && destroyed); }
         public override int GetHashCode() { return id; }
+        public int GetInstanceID() { return id; }
 
         static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
         public static bool operator ==(Object a, Object b) { return IsNull(a) ? IsNull(b) : ReferenceEquals(a, b); }

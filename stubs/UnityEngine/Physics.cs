@@ -1,4 +1,4 @@
-// Plain stand-in of Unity's physics side: LayerMask, RaycastHit, Physics (no colliders, so rays hit nothing), CharacterController.
+// Plain stand-in of Unity's physics side: LayerMask, RaycastHit, BoxCollider (axis-aligned, rotation ignored), Physics.Raycast against those, CharacterController.
 namespace UnityEngine
 {
 	public struct LayerMask
@@ -11,6 +11,20 @@ namespace UnityEngine
 	public struct RaycastHit
 	{
 		public Vector3 point;
+		public Vector3 normal;
+		public float distance;
+		public Collider collider;
+	}
+
+	public class Collider : Component
+	{
+		public bool enabled = true;
+	}
+
+	public class BoxCollider : Collider
+	{
+		public Vector3 center;
+		public Vector3 size = Vector3.one;
 	}
 
 	public class Physics
@@ -18,7 +32,33 @@ namespace UnityEngine
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask)
 		{
 			hitInfo = new RaycastHit();
-			return false;
+			direction = direction.normalized;
+			bool hit = false;
+			foreach (var go in Host.objects)
+			{
+				if (!go.activeInHierarchy || (layerMask & (1 << go.layer)) == 0) continue;
+				foreach (var box in go.GetComponents<BoxCollider>())
+				{
+					if (!box.enabled) continue;
+					Vector3 c = box.transform.TransformPoint(box.center), e = Vector3.Scale(box.transform.lossyScale, box.size) * 0.5f;
+					float near = 0f, far = hit ? hitInfo.distance : maxDistance;
+					int axis = -1;
+					for (int i = 0; i < 3 && near <= far; i++)
+					{
+						if (Mathf.Abs(direction[i]) < 1e-6f) { if (Mathf.Abs(origin[i] - c[i]) > Mathf.Abs(e[i])) far = -1f; continue; }
+						float t1 = (c[i] - Mathf.Abs(e[i]) - origin[i]) / direction[i], t2 = (c[i] + Mathf.Abs(e[i]) - origin[i]) / direction[i];
+						if (t1 > t2) { float t = t1; t1 = t2; t2 = t; }
+						if (t1 > near) { near = t1; axis = i; }
+						if (t2 < far) far = t2;
+					}
+					if (near > far || axis < 0) continue;
+					var n = Vector3.zero;
+					n[axis] = -Mathf.Sign(direction[axis]);
+					hitInfo = new RaycastHit { point = origin + direction * near, normal = n, distance = near, collider = box };
+					hit = true;
+				}
+			}
+			return hit;
 		}
 	}
 

@@ -20,7 +20,10 @@ namespace UnityEngine
 		[SerializeField] Vector4 m_LightmapTilingOffset = new Vector4(1f, 1f, 0f, 0f);
 		public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
 		public int lightmapIndex { get { return m_LightmapIndex; } set { m_LightmapIndex = value; } }
+		[SerializeField] int m_SortingOrder;
+		public int sortingOrder { get { return m_SortingOrder; } set { m_SortingOrder = value; } }
 		public Vector4 lightmapScaleOffset { get { return m_LightmapTilingOffset; } set { m_LightmapTilingOffset = value; } }
+		public bool isVisible { get { return m_Enabled && gameObject.activeInHierarchy; } }
 
 		public Material[] sharedMaterials { get { return (Material[])m_Materials.Clone(); } set { m_Materials = value == null ? new Material[0] : (Material[])value.Clone(); instanced = false; } }
 		public Material sharedMaterial

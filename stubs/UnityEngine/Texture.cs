@@ -6,7 +6,6 @@ namespace UnityEngine
 	public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7 }
 	public enum TextureWrapMode { Repeat, Clamp }
 	public enum FilterMode { Point, Bilinear, Trilinear }
-	public enum RenderTextureFormat { ARGB32 = 0, Depth = 1, Default = 7 }
 
 	public class Texture : Object
 	{
@@ -19,14 +18,12 @@ namespace UnityEngine
 	public class Texture2D : Texture
 	{
 		Color[] pixels;
-		public TextureFormat format { get; private set; }
 
 		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
 		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
 		{
 			base.width = width;
 			base.height = height;
-			this.format = format;
 			pixels = new Color[width * height];
 		}
 
@@ -54,7 +51,6 @@ namespace UnityEngine
 
 		public RenderTexture(int width, int height, int depth) { base.width = width; base.height = height; this.depth = depth; }
 		public int depth { get; set; }
-		public static RenderTexture active { get; set; }
 
 		public static RenderTexture GetTemporary(int width, int height) { return GetTemporary(width, height, 0); }
 		public static RenderTexture GetTemporary(int width, int height, int depthBuffer)
@@ -72,11 +68,10 @@ namespace UnityEngine
 		public Texture2D texture { get; private set; }
 		public Rect rect { get; private set; }
 		public Vector2 pivot { get; private set; }
-		public float pixelsPerUnit { get; private set; }
 
 		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
 		{
-			return new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height), pixelsPerUnit = pixelsPerUnit, name = texture == null ? "" : texture.name };
+			return new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height), name = texture == null ? "" : texture.name };
 		}
 	}
 }

@@ -19,8 +19,6 @@ namespace UnityEngine
 			set { switch (i) { case 0: x = value; break; case 1: y = value; break; case 2: z = value; break; case 3: w = value; break; default: throw new IndexOutOfRangeException("Invalid Vector4 index!"); } }
 		}
 
-		public float magnitude { get { return Mathf.Sqrt(x * x + y * y + z * z + w * w); } }
-		public static Vector4 zero { get { return new Vector4(0f, 0f, 0f, 0f); } }
 		public static Vector4 one { get { return new Vector4(1f, 1f, 1f, 1f); } }
 
 		public static Vector4 operator +(Vector4 a, Vector4 b) { return new Vector4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w); }

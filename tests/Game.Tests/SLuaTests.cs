@@ -48,4 +48,23 @@ public class SLuaTests
             Assert.Throws<Exception>(() => s.doString("UnityEngine.Vector3Int.zero:Set()"));
         }
     }
+
+    [Fact]
+    public void DelegateSetterSetsAddsAndRemovesLuaHandlers()
+    {
+        using (var s = new LuaState())
+        {
+            Zenvivio_Lua_Game_Logic_WebRequestInfo.reg(s.L);
+            var info = new WebRequestInfo();
+            s["info"] = info;
+            s.doString("n = 0 f = function(h, a) n = n + #a end info.webSucceCallback = f info.webSucceCallback = {'+=', f}");
+            info.webSucceCallback(null, "ab");
+            Assert.Equal(4.0, s["n"]);
+            s.doString("info.webSucceCallback = {'-=', f}");
+            info.webSucceCallback(null, "ab");
+            Assert.Equal(6.0, s["n"]);
+            s.doString("info.webSucceCallback = nil");
+            Assert.Null(info.webSucceCallback);
+        }
+    }
 }

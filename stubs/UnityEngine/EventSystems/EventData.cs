@@ -13,7 +13,6 @@ namespace UnityEngine.EventSystems
 		public PointerEventData(EventSystem eventSystem) : base(eventSystem) { eligibleForClick = false; pointerId = -1; useDragThreshold = true; }
 
 		public GameObject pointerEnter;
-		public GameObject lastPress;
 		public GameObject rawPointerPress;
 		public GameObject pointerDrag;
 		public GameObject pointerPress;
@@ -24,9 +23,7 @@ namespace UnityEngine.EventSystems
 		public Vector2 position;
 		public Vector2 delta;
 		public Vector2 pressPosition;
-		public float clickTime;
 		public int clickCount;
-		public Vector2 scrollDelta;
 		public bool useDragThreshold;
 		public bool dragging;
 		public InputButton button;
@@ -37,11 +34,7 @@ namespace UnityEngine.EventSystems
 		public GameObject gameObject;
 		public BaseRaycaster module;
 		public float distance;
-		public int index;
 		public Vector3 worldPosition;
-		public Vector3 worldNormal;
 		public Vector2 screenPosition;
-		public bool isValid { get { return module != null && gameObject != null; } }
-		public override string ToString() { return "Name: " + gameObject + "\nworldPosition: " + worldPosition; }
 	}
 }

@@ -1,4 +1,4 @@
-// Plain stand-in of Unity UI's graphics: Graphic, MaskableGraphic, Image, RawImage, Text; state kept, nothing drawn.
+// Plain stand-in of Unity UI's graphics: Graphic, MaskableGraphic, Image, RawImage, Text, FontUpdateTracker; state kept, nothing drawn.
 using System;
 using UnityEngine.EventSystems;
 
@@ -21,11 +21,10 @@ namespace UnityEngine.UI
 		public RectTransform rectTransform { get { return transform as RectTransform; } }
 		public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
 
-		public bool verticesDirty { get; private set; }
-		public bool materialDirty { get; private set; }
 		public virtual void SetAllDirty() { SetVerticesDirty(); SetMaterialDirty(); }
+		public bool verticesDirty { get; private set; }
 		public virtual void SetVerticesDirty() { verticesDirty = true; }
-		public virtual void SetMaterialDirty() { materialDirty = true; }
+		public virtual void SetMaterialDirty() { }
 
 		protected virtual void OnPopulateMesh(VertexHelper vh)
 		{
@@ -43,11 +42,7 @@ namespace UnityEngine.UI
 		protected override void OnEnable() { base.OnEnable(); SetAllDirty(); }
 	}
 
-	public abstract class MaskableGraphic : Graphic
-	{
-		[SerializeField] bool m_Maskable = true;
-		public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
-	}
+	public abstract class MaskableGraphic : Graphic { }
 
 	public class Image : MaskableGraphic
 	{
@@ -81,5 +76,19 @@ namespace UnityEngine.UI
 		public int fontSize { get { return m_FontSize; } set { m_FontSize = value; SetVerticesDirty(); } }
 		public FontStyle fontStyle { get { return m_FontStyle; } set { m_FontStyle = value; SetVerticesDirty(); } }
 		public TextAnchor alignment { get { return m_Alignment; } set { m_Alignment = value; SetVerticesDirty(); } }
+		[SerializeField] float m_LineSpacing = 1f;
+		public float lineSpacing { get { return m_LineSpacing; } set { m_LineSpacing = value; SetVerticesDirty(); } }
+
+		public TextGenerationSettings GetGenerationSettings(Vector2 extents)
+		{
+			return new TextGenerationSettings { font = font, color = color, fontSize = fontSize, lineSpacing = lineSpacing, generationExtents = extents };
+		}
+	}
+
+	public static class FontUpdateTracker
+	{
+		static readonly System.Collections.Generic.HashSet<Text> tracked = new System.Collections.Generic.HashSet<Text>();
+		public static void TrackText(Text t) { tracked.Add(t); }
+		public static void UntrackText(Text t) { tracked.Remove(t); }
 	}
 }

@@ -8,10 +8,8 @@ namespace UnityEngine.UI
 	public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
 	{
 		[SerializeField] bool m_Interactable = true;
-		[SerializeField] Graphic m_TargetGraphic;
 
 		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
-		public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
 
 		public virtual bool IsInteractable() { return m_Interactable; }
 		public virtual void OnPointerDown(PointerEventData eventData) { }

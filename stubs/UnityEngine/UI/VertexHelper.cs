@@ -27,7 +27,6 @@ namespace UnityEngine.UI
 		readonly List<int> indices = new List<int>();
 
 		public int currentVertCount { get { return verts.Count; } }
-		public int currentIndexCount { get { return indices.Count; } }
 
 		public void Clear() { verts.Clear(); indices.Clear(); }
 		public void Dispose() { Clear(); }

@@ -27,6 +27,7 @@ namespace Game.Asset
         private AssetManager()
         {
             _loader = AssetLoader.GetInstance();
+            AssetBridge.Parse = ComponentAssembler.Parse;
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using LitJson;
 using SLua;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Game.Support;
 
 namespace Game.Logic
 {
@@ -347,7 +346,7 @@ namespace Game.Logic
             byte[] byStr = System.Text.Encoding.UTF8.GetBytes(str);
             for (int i=0; i<byStr.Length; i++)
             {
-                sb.Append(@"%" +  Convert.ToString(byStr[i], 16));
+                sb.Append(@"%" +  Convert.ToString(byStr[i], 16).PadLeft(2, '0'));
             }
             return sb.ToString();
         }

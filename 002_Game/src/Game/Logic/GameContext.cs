@@ -9,7 +9,6 @@ using LuaInterface;
 using Game.Asset;
 using System.Threading;
 using System.Globalization;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace Game.Logic
 {
@@ -780,8 +779,8 @@ namespace Game.Logic
         private void OnCompleted()
         {
             //数据统计，唔，算进入游戏吧
-            DataCollector.GetInstance().SendUserEntryData(2, "0");
-            DataCollector.GetInstance().SendUserEntryData(3, "0");
+            DataCollector.GetInstance().SendUserEntryData(2, "0", "0");
+            DataCollector.GetInstance().SendUserEntryData(3, "0", "0");
             Debug.Log("初始化Lua环境");
             
             this.loadingPage.Show("初始化环境");

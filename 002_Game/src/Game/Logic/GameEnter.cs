@@ -1,12 +1,6 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Google.Protobuf;
-using PomeloUnity;
-using NetProto;
 using Game.Logic;
-using Manager;
-using Common.Event;
-using ProServerAPI;
 namespace Game.Logic
 {
     public class GameEnter : MonoBehaviour

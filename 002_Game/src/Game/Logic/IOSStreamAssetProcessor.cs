@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Events;
-using PomeloUnity;
 using System;
 namespace  Game.Logic
 {

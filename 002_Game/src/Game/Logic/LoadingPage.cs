@@ -118,8 +118,8 @@ namespace Game.Logic
             // Runs even if the setup above threw. OnBgLoaded then needs panel and msg2 to have
             // been assigned.
             var filebgPath = string.Format(bgPath, "fssj");
-            var task = LoadTask.CreateTaskCalRoot(filebgPath, OnBgLoaded, null);
-            ctx.LoaderManager.LoadFile(task);
+            var bgTask = LoadTask.CreateTaskCalRoot(filebgPath, OnBgLoaded, null);
+            ctx.LoaderManager.LoadFile(bgTask);
         }
 
         private void OnBgLoaded(LoadTask task)

@@ -1,0 +1,301 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Text;
+using System.Threading;
+using Game.Asset;
+using Game.Logic;
+using UnityEngine;
+using Xunit;
+
+[Collection("Engine")]
+public class AssetTests : IDisposable
+{
+    readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "asset" + Guid.NewGuid())).FullName;
+    string Res { get { return dir + "/res"; } }
+    string Pkg { get { return dir + "/pkg"; } }
+    string Patch { get { return dir + "/patch"; } }
+    GameContext Ctx { get { return GameContext.GetInstance(); } }
+
+    public AssetTests()
+    {
+        Host.Reset();
+        Host.streamingAssetsPath = Pkg;
+        Host.dataPath = dir + "/app";
+        Host.resourcesPath = dir + "/resources";
+        foreach (var t in new[] { typeof(AssetPool), typeof(LoadingEntryManager) })
+            foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                var clear = f.GetValue(null).GetType().GetMethod("Clear", Type.EmptyTypes);
+                if (clear != null) clear.Invoke(f.GetValue(null), null); else f.SetValue(null, 0f);
+            }
+        SetField(typeof(AssetManager), null, "instance", null);
+        SetField(typeof(CSSubpackageManager), null, "instance", null);
+        SetField(typeof(SubpackExtFileManager), null, "Instance", null);
+        SetField(typeof(GameContext), Ctx, "localResPath", Res);
+        SetField(typeof(GameContext), Ctx, "patchPath", Patch);
+        SetField(typeof(GameContext), Ctx, "newestAssetVersionReader", null);
+        AssetManager.LocalAssetDict.Clear();
+        AssetManager.LocalResPath = Res;
+        AssetManager.ChangeDeleteAssetInterval(0);
+        AssetManager.GetInstance();
+    }
+
+    public void Dispose()
+    {
+        Host.Reset();
+        Directory.Delete(dir, true);
+    }
+
+    static void SetField(Type t, object target, string name, object value)
+    {
+        t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(target, value);
+    }
+
+    static void Write(string file, string text)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, text);
+    }
+
+    static void Bundle(string root, string physicalPath, params string[] objects)
+    {
+        Write(root + "/" + physicalPath, "{\"objects\":[" + string.Join(",", objects) + "]}");
+    }
+
+    static string Go(string name, string components = "")
+    {
+        return "{\"type\":\"GameObject\",\"name\":\"" + name + "\",\"components\":[" + components + "]}";
+    }
+
+    static string Obj(string type, string name)
+    {
+        return "{\"type\":\"" + type + "\",\"name\":\"" + name + "\"}";
+    }
+
+    // Each entry is "path=physical1,physical2".
+    static string RecordJson(params string[] entries)
+    {
+        var list = entries.Select(e => e.Split('=')).Select(p => "{\"path\":\"" + p[0] + "\",\"physicalPaths\":[\"" + string.Join("\",\"", p[1].Split(',')) + "\"]}");
+        return "{\"type\":\"Game.Asset.AssetRecordScriptableObject\",\"name\":\"_resources\",\"fields\":{\"dependencyEntries\":[" + string.Join(",", list) + "]}}";
+    }
+
+    static void Record(params string[] entries)
+    {
+        var bundle = AssetBundle.LoadFromMemory(Encoding.UTF8.GetBytes("{\"objects\":[" + RecordJson(entries) + "]}"));
+        AssetRecord.Initialize((AssetRecordScriptableObject)bundle.mainAsset);
+    }
+
+    // WWW completes on a background task, so frames are spaced out a little.
+    static void Run(Func<bool> done)
+    {
+        for (int i = 0; i < 3000 && !done(); i++)
+        {
+            Host.Frame();
+            Thread.Sleep(1);
+        }
+        Assert.True(done());
+    }
+
+    static UnityEngine.Object Get(string path, int holdTime = 0)
+    {
+        UnityEngine.Object got = null;
+        bool called = false;
+        AssetManager.GetObject(path, holdTime, o => { got = o; called = true; });
+        Run(() => called);
+        return got;
+    }
+
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void GetGameObjectLoadsPrefabWithItsDependency(bool local)
+    {
+        string root = local ? Res : Pkg;
+        Bundle(root, "dep/tex.single", "{\"type\":\"Texture2D\",\"name\":\"dep$tex.png\",\"width\":2,\"height\":2}");
+        Bundle(root, "ui/panel.prefab.single", Go("panel"));
+        Bundle(Pkg, "_resources.asset", RecordJson("ui/ui$panel.prefab=dep/tex.single,ui/panel.prefab.single"));
+        if (local)
+        {
+            AssetManager.AddLocalAsset("dep/tex.single");
+            AssetManager.AddLocalAsset("ui/panel.prefab.single");
+        }
+        bool recordDone = false;
+        AssetManager.GetAssetRecord(AssetManager.ASSET_RECORD_NAME, () => recordDone = true);
+        Run(() => recordDone);
+
+        UnityEngine.Object got = null;
+        AssetManager.GetGameObject("ui$panel.prefab", 0, o => got = o);
+        Run(() => got != null);
+
+        Assert.Equal("panel", got.name);
+        Assert.IsType<Texture2D>(AssetManager.GetAssemblyObjectByName("dep$tex.png"));
+        Assert.Equal(new[] { "dep/tex.single", "ui/panel.prefab.single" }, AssetManager.GetAssetDict().Keys.OrderBy(k => k));
+    }
+
+    [Fact]
+    public void UnrecordedPathCallsBackNull()
+    {
+        Record("a=a.single");
+        bool called = false;
+        AssetManager.GetGameObject("none", 0, o => { called = o == null; });
+        Assert.True(called);
+    }
+
+    [Fact]
+    public void BundleFailingEverywhereEndsAsEmptyAssetAndCallsEveryWaiter()
+    {
+        Record("a=missing.single", "b=missing.single");
+        var results = new List<UnityEngine.Object>();
+        AssetManager.GetObject("a", 0, results.Add);
+        AssetManager.GetObject("b", 0, results.Add);
+        Run(() => results.Count == 2);
+
+        Assert.All(results, o => Assert.Null(o));
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("missing.single"));
+        Assert.Empty(AssetManager.GetObjectListByPhysicalPath("missing.single"));
+    }
+
+    [Fact]
+    public void BrokenLocalBundleIsFetchedFromPatchServerAndWrittenToRes()
+    {
+        Record("a=a.single");
+        Write(Res + "/a.single", "broken");
+        AssetManager.AddLocalAsset("a.single");
+        Bundle(Patch + "/201901010000", "a.single", Go("good"));
+        var reader = (VersionReader)RuntimeHelpers.GetUninitializedObject(typeof(VersionReader));
+        reader.dict = new Dictionary<string, VersionAsset> { { "a.single", new VersionAsset("a.single", "201901010000", "1", "x") } };
+        SetField(typeof(GameContext), Ctx, "newestAssetVersionReader", reader);
+
+        Assert.Equal("good", Get("a").name);
+        Assert.Contains("good", File.ReadAllText(Res + "/a.single"));
+    }
+
+    [Fact]
+    public void HigherPriorityQueuesAreTakenFirst()
+    {
+        var entries = Enumerable.Range(0, 20).Select(i => "n" + i + "=n" + i + ".single").Concat(new[] { "med=med.single", "high=high.single" }).ToArray();
+        Record(entries);
+        foreach (var e in entries)
+            Bundle(Pkg, e.Split('=')[1], Go(e.Split('=')[0]));
+        Run(() => Time.frameCount > 0);
+
+        for (int i = 0; i < 20; i++)
+            AssetManager.GetObject("n" + i, 0, o => { }, 1, AssetLoadMode.BothSync);
+        AssetManager.GetObject("med", 0, o => { }, 2, AssetLoadMode.BothSync);
+        AssetManager.GetObject("high", 0, o => { }, 3, AssetLoadMode.BothSync);
+        Host.Frame();
+
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("high.single"));
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("med.single"));
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("n0.single"));
+        Assert.False(AssetManager.PoolHasAssetByPhysicalPath("n19.single"));
+    }
+
+    [Fact]
+    public void AutoReleaserCountsReferencesThroughCloneRemoveAndDestroy()
+    {
+        Record("p=d.single,p.single");
+        Bundle(Pkg, "d.single", Obj("Mesh", "d$mesh"));
+        Bundle(Pkg, "p.single", Go("p"));
+        var prefab = (GameObject)Get("p");
+        var counts = AssetManager.GetAssetReferenceCountDict();
+
+        var inst = UnityEngine.Object.Instantiate(prefab);
+        AssetManager.AddAssetAutoReleaser(inst, "p");
+        var clone = UnityEngine.Object.Instantiate(inst);
+        var releaser = clone.GetComponent<AssetAutoReleaser>();
+        releaser.OnClone();
+        Assert.Equal(2, counts["d.single"]);
+        Assert.Empty(AssetManager.GetZeroReferenceAssetSet());
+
+        UnityEngine.Object.Destroy(inst);
+        Assert.Equal(1, counts["p.single"]);
+        Assert.True(releaser.RemovePath("p"));
+        Assert.False(releaser.RemovePath("p"));
+        Assert.Equal(0, counts["p.single"]);
+        Assert.Contains("d.single", AssetManager.GetZeroReferenceAssetSet());
+
+        releaser.Add("p");
+        AssetManager.IncreaseReferenceCount("p");
+        releaser.immediately = true;
+        UnityEngine.Object.Destroy(clone);
+        Assert.False(AssetManager.PoolHasAssetByPhysicalPath("p.single"));
+        Assert.True(prefab == null);
+    }
+
+    [Fact]
+    public void ZeroReferencedAssetIsFreedAfterItsHoldTimeUnlessKept()
+    {
+        Record("a=a.single", "b=b.single");
+        Bundle(Pkg, "a.single", Go("a"));
+        Bundle(Pkg, "b.single", Go("b"));
+        AssetManager.DontDestroy(new List<string> { "b" });
+        Get("a", 1);
+        Get("b", 0);
+        float loaded = Time.realtimeSinceStartup;
+
+        Run(() => Time.realtimeSinceStartup > loaded + 0.7f);
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("a.single"));
+        Run(() => !AssetManager.PoolHasAssetByPhysicalPath("a.single"));
+        Assert.True(Time.realtimeSinceStartup > loaded + 0.9f);
+        AssetManager.UnloadUnusedAssets();
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("b.single"));
+    }
+
+    [Fact]
+    public void ShaderBundleIsReadAtOnceAndKept()
+    {
+        Record("shaders=shaders.folder");
+        Bundle(Pkg, "shaders.folder", Obj("Shader", "AssetTests/A"), Obj("Shader", "AssetTests/B"));
+        Get("shaders");
+
+        Assert.Equal("AssetTests/B", AssetManager.GetShader("shaders.folder", "AssetTests/B").name);
+        Assert.Null(AssetManager.GetShader("shaders.folder", "AssetTests/None"));
+        Assert.IsType<Shader>(AssetManager.GetSubObjectByPhysicalPath("shaders.folder", "AssetTests/A"));
+        AssetManager.UnloadUnusedAssets();
+        Assert.True(AssetManager.PoolHasAssetByPhysicalPath("shaders.folder"));
+    }
+
+    [Fact]
+    public void AssetBridgeRunsTheAssemblersItsEntriesName()
+    {
+        Record("p=m.single,p.single");
+        Bundle(Pkg, "m.single", Obj("Mesh", "m$cube"), Obj("Font", "m$font"));
+        Bundle(Pkg, "p.single", Go("p", "{\"type\":\"MeshFilter\"},{\"type\":\"TextMesh\"},{\"type\":\"Game.Asset.AssetBridge\",\"fields\":{\"entries\":["
+            + "{\"asset\":\"MeshFilter\",\"tokens\":[\"m/m$cube\"]},{\"asset\":\"TextMeshFont\",\"tokens\":[\"m/m$font\"]}]}}"));
+        var prefab = (GameObject)Get("p");
+
+        var inst = UnityEngine.Object.Instantiate(prefab);
+
+        Assert.Same(AssetManager.GetAssemblyObjectByName("m$cube"), inst.GetComponent<MeshFilter>().sharedMesh);
+        Assert.Equal("m$font", inst.GetComponent<TextMesh>().font.name);
+    }
+
+    [Fact]
+    public void SubpackageBundleIsFetchedWrittenToResAndFoundLocalThroughTheFileLog()
+    {
+        var ms = new MemoryStream();
+        var bw = new BinaryWriter(ms);
+        bw.Write(1);
+        foreach (var s in new[] { "sub.single", "10", "1", "201901010000", "md5" }) bw.Write(s);
+        byte[] raw = ms.ToArray(), lz = new byte[raw.Length + 64];
+        Array.Resize(ref lz, K4os.Compression.LZ4.LZ4Codec.Encode(raw, 0, raw.Length, lz, 0, lz.Length));
+        Directory.CreateDirectory(Host.resourcesPath);
+        File.WriteAllBytes(Host.resourcesPath + "/subpackage.bytes", lz);
+        Record("sub=sub.single");
+        Bundle(Patch + "/201901010000", "sub.single", Go("sub"));
+        bool inited = false;
+        CSSubpackageManager.GetInstance().Init(() => inited = true);
+
+        Assert.True(inited && CSSubpackageManager.GetInstance().IsSubpackage);
+        Assert.Equal("sub", Get("sub").name);
+        Assert.True(File.Exists(Res + "/sub.single"));
+        SetField(typeof(SubpackExtFileManager), null, "Instance", null);
+        Assert.True(AssetManager.ExistLocalAsset("sub.single"));
+        Assert.False(AssetManager.ExistLocalAsset("other.single"));
+    }
+}
