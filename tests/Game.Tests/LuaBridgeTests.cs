@@ -28,6 +28,7 @@ public class LuaBridgeTests : IDisposable
     public void Dispose()
     {
         Host.Reset();
+        SetField(typeof(LuaSvrManager), null, "instance", null);
         s.Dispose();
     }
 

@@ -52,6 +52,7 @@ public class NetworkTests : IDisposable
         socket.Dispose();
         Host.Reset();
         Host.platform = platform;
+        SetField(typeof(LuaSvrManager), null, "instance", null);
         lua.Dispose();
         Directory.Delete(dir, true);
     }

@@ -15,8 +15,7 @@ namespace Game.Asset
     {
         /// <summary>
         /// This is the number of DaemonLoadBundle workers. It is raised to 6 or 8 on higher memory
-        /// levels, but only after Initialize has already started the workers with the current
-        /// value, so the first instance always starts with 4.
+        /// levels before Initialize starts the workers.
         /// </summary>
         public static int LOADING_COUNT = 4;
 
@@ -69,7 +68,6 @@ namespace Game.Asset
                 GameObject assetLoaderProxy = new GameObject("AssetLoaderProxy");
                 DontDestroyOnLoad(assetLoaderProxy);
                 _instance = assetLoaderProxy.AddComponent<AssetLoader>();
-                _instance.Initialize();
                 int newLev = SystemMemoryLevel.GetInstance().CurLev;
                 if (newLev == 2)
                 {
@@ -79,6 +77,7 @@ namespace Game.Asset
                 {
                     LOADING_COUNT = 8;
                 }
+                _instance.Initialize();
             }
 
             return _instance;
