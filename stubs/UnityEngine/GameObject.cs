@@ -112,6 +112,14 @@ namespace UnityEngine
                 if (GetComponent(r.m_Type0) == null) AddComponent(r.m_Type0);
             var c = (Component)Activator.CreateInstance(type, true);
             c.gameObject = this;
+            // As Unity's serializer does, serialized fields of [Serializable] classes (events) are never null.
+            foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+            {
+                var t = f.FieldType;
+                if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && t.IsClass && !t.IsAbstract && t.IsSerializable
+                    && t.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null && f.GetValue(c) == null)
+                    f.SetValue(c, Activator.CreateInstance(t));
+            }
             components.Add(c);
             return c;
         }

@@ -299,7 +299,6 @@ public class EffectsTests : IDisposable
     {
         var player = new GameObject("movie").AddComponent<MoviePlayer>();
         int finished = 0;
-        player.onFinish = new UnityEvent();
         player.onFinish.AddListener(() => finished++);
         player.path = "";
         player.Play();
