@@ -153,4 +153,13 @@ public class LuaBridgeTests : IDisposable
         UnityEngine.Object.Destroy(go);
         Assert.Equal("0 0 0", s.doString(get));
     }
+
+    [Fact]
+    public void LuaFillsAndReadsAnAutoReleasersPathList()
+    {
+        var rel = new GameObject("r").AddComponent<Game.Asset.AssetAutoReleaser>();
+        s["rel"] = rel;
+        Assert.Equal("1 ui$a.prefab", s.doString("rel.pathList:Add('ui$a.prefab') return rel.pathList.Count .. ' ' .. rel.pathList[0]"));
+        Assert.Equal(new[] { "ui$a.prefab" }, rel.pathList);
+    }
 }

@@ -111,6 +111,7 @@ namespace SLua {
 	                global::	Zenvivio_Lua_GcloudVoiceComponent.reg,
 	                global::	Zenvivio_Lua_ColorCorrectionCurvesComponent.reg,
 	                global::	Zenvivio_Lua_System_Collections_Generic_List_1_UnityEngine_UICharInfo.reg,
+	                global::	Zenvivio_Lua_System_Collections_Generic_List_1_string.reg,
 
             };
             // The list is returned whole without checks; any entry that throws during registration
