@@ -55,24 +55,11 @@ public class Zenvivio_Lua_Game_Logic_LuaAssetLoader : LuaObject {
 			return error(l,e);
 		}
 	}
-	[MonoPInvokeCallback(typeof(LuaCSFunction))]
-	[UnityEngine.Scripting.Preserve]
-	static public int Zenvivio_get_LUA_BUNDLE(IntPtr l) {
-		try {
-			pushValue(l,true);
-			pushValue(l,Game.Logic.LuaAssetLoader.LUA_BUNDLE);
-			return 2;
-		}
-		catch(Exception e) {
-			return error(l,e);
-		}
-	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
 		getTypeTable(l,"Game.Logic.LuaAssetLoader");
 		addMember(l,Zenvivio_Load);
 		addMember(l,Zenvivio_GetFile);
-		addMember(l,"LUA_BUNDLE",Zenvivio_get_LUA_BUNDLE,null,false);
 		createTypeMetatable(l,constructor, typeof(Game.Logic.LuaAssetLoader));
 	}
 }

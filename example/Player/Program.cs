@@ -59,6 +59,7 @@ public static class Program
             Thread.Sleep(5);
             return Host.loadedScene == "Main" || GameObject.Find("AlertWindow") != null;
         }, 3000);
+        Host.Quit();
         if (cdn != null) cdn.Dispose();
 
         if (Host.loadedScene == "Main")

@@ -18,15 +18,11 @@ namespace UnityEngine
 	{
 		readonly List<Keyframe> list = new List<Keyframe>();
 
-		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
-
-		public Keyframe[] keys
+		public AnimationCurve(params Keyframe[] keys)
 		{
-			get { return list.ToArray(); }
-			set { list.Clear(); if (value != null) list.AddRange(value); list.Sort((a, b) => a.time.CompareTo(b.time)); }
+			if (keys != null) list.AddRange(keys);
+			list.Sort((a, b) => a.time.CompareTo(b.time));
 		}
-		public int length { get { return list.Count; } }
-		public Keyframe this[int index] { get { return list[index]; } }
 
 		public float Evaluate(float time)
 		{

@@ -13,7 +13,6 @@ namespace UnityEngine
         public static RuntimePlatform platform { get { return Host.platform; } }
         public static string version { get { return Host.version; } }
         public static string identifier { get { return Host.identifier; } }
-        public static string bundleIdentifier { get { return Host.identifier; } }
         public static NetworkReachability internetReachability { get { return Host.internetReachability; } }
         public static int targetFrameRate = -1;
     }

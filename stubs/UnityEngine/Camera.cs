@@ -2,7 +2,7 @@
 namespace UnityEngine
 {
 	[System.Flags]
-	public enum DepthTextureMode { None = 0, Depth = 1, DepthNormals = 2, MotionVectors = 4 }
+	public enum DepthTextureMode { None = 0, Depth = 1 }
 
 	public sealed class Camera : Behaviour
 	{
@@ -11,7 +11,6 @@ namespace UnityEngine
 		public float farClipPlane = 1000f;
 		public bool orthographic;
 		public float orthographicSize = 5f;
-		public int cullingMask = -1;
 		public DepthTextureMode depthTextureMode;
 
 		readonly System.Collections.Generic.List<Rendering.CommandBuffer>[] buffers = new System.Collections.Generic.List<Rendering.CommandBuffer>[8];

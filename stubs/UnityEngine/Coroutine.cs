@@ -7,18 +7,9 @@ namespace UnityEngine
 {
     public class YieldInstruction { }
 
-    public abstract class CustomYieldInstruction : IEnumerator
+    public abstract class CustomYieldInstruction
     {
         public abstract bool keepWaiting { get; }
-        public object Current { get { return null; } }
-        public bool MoveNext() { return keepWaiting; }
-        public void Reset() { }
-    }
-
-    public sealed class WaitForSeconds : YieldInstruction
-    {
-        internal float seconds;
-        public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
     public sealed class WaitForEndOfFrame : YieldInstruction { }
@@ -29,7 +20,6 @@ namespace UnityEngine
         internal bool done;
         readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         object wait;
-        float until;
         int frame = -1;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
@@ -43,8 +33,6 @@ namespace UnityEngine
         internal bool Ready()
         {
             if (done || frame == Time.frameCount) return false;
-            if (wait == null || wait is WaitForEndOfFrame) return true;
-            if (wait is WaitForSeconds) return Time.time >= until;
             var a = wait as AsyncOperation;
             if (a != null) return a.isDone;
             var c = wait as Coroutine;
@@ -71,9 +59,7 @@ namespace UnityEngine
                 }
                 wait = top.Current;
                 var inner = wait as IEnumerator;
-                if (inner != null && !(wait is CustomYieldInstruction)) { stack.Push(inner); continue; }
-                var w = wait as WaitForSeconds;
-                if (w != null) until = Time.time + w.seconds;
+                if (inner != null) { stack.Push(inner); continue; }
                 return;
             }
         }

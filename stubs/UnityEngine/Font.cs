@@ -4,14 +4,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+	public enum FontStyle { Normal = 0 }
 
-	public sealed class Font : Object
-	{
-		public Font() { }
-		public Font(string name) { this.name = name; }
-	}
+	public sealed class Font : Object { }
 
 	public struct CharacterInfo
 	{
@@ -42,13 +37,11 @@ namespace UnityEngine
 	{
 		public int startCharIdx;
 		public int height;
-		public float topY;
 		public float leading;
 	}
 
 	public struct TextGenerationSettings
 	{
-		public Font font;
 		public Color color;
 		public int fontSize;
 		public float lineSpacing;
@@ -71,7 +64,7 @@ namespace UnityEngine
 			lines.Clear();
 			verts.Clear();
 			float s = settings.fontSize, x = 0f, y = 0f, w = 0f, leading = s * (settings.lineSpacing - 1f);
-			lines.Add(new UILineInfo { startCharIdx = 0, height = settings.fontSize, topY = 0f, leading = leading });
+			lines.Add(new UILineInfo { startCharIdx = 0, height = settings.fontSize, leading = leading });
 			for (int i = 0; i < str.Length; i++)
 			{
 				float cw = str[i] == '\n' ? 0f : s;
@@ -79,7 +72,7 @@ namespace UnityEngine
 				{
 					x = 0f;
 					y -= s * settings.lineSpacing;
-					lines.Add(new UILineInfo { startCharIdx = i, height = settings.fontSize, topY = y, leading = leading });
+					lines.Add(new UILineInfo { startCharIdx = i, height = settings.fontSize, leading = leading });
 				}
 				characters.Add(new UICharInfo { cursorPos = new Vector2(x, y), charWidth = cw });
 				UIVertex v = UIVertex.simpleVert;

@@ -14,7 +14,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public int layer;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true) { }
         internal GameObject(string name, bool scene)
         {
@@ -116,7 +115,7 @@ namespace UnityEngine
             foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
             {
                 var t = f.FieldType;
-                if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && t.IsClass && !t.IsAbstract && t.IsSerializable
+                if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && t.IsClass && !t.IsAbstract && t.IsDefined(typeof(SerializableAttribute), false)
                     && t.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null && f.GetValue(c) == null)
                     f.SetValue(c, Activator.CreateInstance(t));
             }

@@ -1,7 +1,7 @@
 // Plain stand-in of Unity's Graphics and Handheld: each call is recorded, nothing is drawn or played.
 namespace UnityEngine
 {
-	public enum FullScreenMovieControlMode { Full = 0, Minimal = 1, CancelOnInput = 2, Hidden = 3 }
+	public enum FullScreenMovieControlMode { CancelOnInput = 2, Hidden = 3 }
 
 	public class Graphics
 	{
@@ -33,13 +33,11 @@ namespace UnityEngine
 	public class Handheld
 	{
 		public static string lastMoviePath;
-		public static Color lastMovieBgColor;
 		public static FullScreenMovieControlMode lastMovieControlMode;
 
 		public static bool PlayFullScreenMovie(string path, Color bgColor, FullScreenMovieControlMode controlMode)
 		{
 			lastMoviePath = path;
-			lastMovieBgColor = bgColor;
 			lastMovieControlMode = controlMode;
 			return true;
 		}

@@ -14,7 +14,6 @@ namespace UnityEngine
         public static RuntimePlatform platform = RuntimePlatform.Android;
         public static int screenWidth = 1280, screenHeight = 720;
         public static int systemMemorySize = 4096;
-        public static string deviceUniqueIdentifier = "0000";
         public static string version = "1.0.0", identifier = "com.example.game";
         public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         public static string loadedScene = "";

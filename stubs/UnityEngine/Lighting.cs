@@ -2,7 +2,7 @@
 namespace UnityEngine
 {
 	public enum LightmapsMode { NonDirectional = 0, CombinedDirectional = 1 }
-	public enum FogMode { Linear = 1, Exponential = 2, ExponentialSquared = 3 }
+	public enum FogMode { Linear = 1, ExponentialSquared = 3 }
 
 	public sealed class Light : Behaviour
 	{

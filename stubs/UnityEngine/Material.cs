@@ -6,7 +6,6 @@ namespace UnityEngine
 	public sealed class Shader : Object
 	{
 		static readonly Dictionary<string, Shader> found = new Dictionary<string, Shader>();
-		static readonly Dictionary<string, int> ids = new Dictionary<string, int>();
 
 		public static Shader Find(string name)
 		{
@@ -15,17 +14,6 @@ namespace UnityEngine
 				if (!found.TryGetValue(name, out s)) found[name] = s = new Shader { name = name };
 			return s;
 		}
-
-		public static int PropertyToID(string name)
-		{
-			lock (ids)
-			{
-				int id;
-				if (!ids.TryGetValue(name, out id)) ids[name] = id = ids.Count + 1;
-				return id;
-			}
-		}
-
 
 		static readonly Dictionary<string, Vector4> globals = new Dictionary<string, Vector4>();
 		public static void SetGlobalVector(string name, Vector4 value) { lock (globals) globals[name] = value; }
@@ -42,38 +30,27 @@ namespace UnityEngine
 	public class Material : Object
 	{
 		readonly Dictionary<string, object> props = new Dictionary<string, object>();
-		readonly HashSet<string> keywords = new HashSet<string>();
 
 		public Material(Shader shader) { this.shader = shader; name = shader == null ? "" : shader.name; }
 		public Material(Material source)
 		{
 			shader = source.shader;
 			name = source.name;
-			renderQueue = source.renderQueue;
 			props = new Dictionary<string, object>(source.props);
-			keywords = new HashSet<string>(source.keywords);
 		}
 
-		public Shader shader { get; set; }
-		public int renderQueue { get; set; }
+		public Shader shader { get; }
 
 		T Get<T>(string name) { object v; return props.TryGetValue(name, out v) && v is T ? (T)v : default(T); }
 
 		public void SetFloat(string name, float value) { props[name] = value; }
 		public float GetFloat(string name) { return Get<float>(name); }
 		public void SetInt(string name, int value) { props[name] = (float)value; }
-		public int GetInt(string name) { return (int)Get<float>(name); }
 		public void SetColor(string name, Color value) { props[name] = value; }
 		public Color GetColor(string name) { return Get<Color>(name); }
-		public void SetVector(string name, Vector4 value) { props[name] = value; }
-		public Vector4 GetVector(string name) { return Get<Vector4>(name); }
 		public void SetMatrix(string name, Matrix4x4 value) { props[name] = value; }
 		public Matrix4x4 GetMatrix(string name) { return Get<Matrix4x4>(name); }
 		public void SetTexture(string name, Texture value) { props[name] = value; }
 		public Texture GetTexture(string name) { return Get<Texture>(name); }
-
-		public void EnableKeyword(string keyword) { keywords.Add(keyword); }
-		public void DisableKeyword(string keyword) { keywords.Remove(keyword); }
-		public bool IsKeywordEnabled(string keyword) { return keywords.Contains(keyword); }
 	}
 }

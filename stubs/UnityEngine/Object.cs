@@ -23,7 +23,6 @@ namespace UnityEngine
         static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.destroyed; }
         public static bool operator ==(Object a, Object b) { return IsNull(a) ? IsNull(b) : ReferenceEquals(a, b); }
         public static bool operator !=(Object a, Object b) { return !(a == b); }
-        public static implicit operator bool(Object o) { return !IsNull(o); }
 
         internal virtual void DestroyNow() { destroyed = true; }
 
@@ -41,14 +40,7 @@ namespace UnityEngine
         static Object Copy(Object original, Transform parent, bool worldPositionStays)
         {
             if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
-            var comp = original as Component;
-            var go = comp != null ? comp.gameObject : original as GameObject;
-            if (go == null)
-            {
-                var o = (Object)original.MemberwiseClone();
-                o.name = original.name + "(Clone)";
-                return o;
-            }
+            var go = (GameObject)original;
             var map = new Dictionary<Object, Object>();
             var copy = CopyTree(go, map);
             copy.name = go.name + "(Clone)";
@@ -60,7 +52,7 @@ namespace UnityEngine
             if (parent != null) copy.transform.SetParent(parent, worldPositionStays);
             copy.SetScene(true);
             copy.WakeTree();
-            return comp != null ? map[comp] : copy;
+            return copy;
         }
 
         static GameObject CopyTree(GameObject src, Dictionary<Object, Object> map)
@@ -88,13 +80,14 @@ namespace UnityEngine
         {
             for (var t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Component) && t != typeof(Object) && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (!f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsDefined(typeof(NonSerializedAttribute), false))
+                    if (!f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsDefined(typeof(NonSerializedAttribute), false)
+                        && !typeof(Delegate).IsAssignableFrom(f.FieldType))
                         f.SetValue(dst, CopyValue(f.GetValue(src), map));
         }
 
         static object CopyValue(object v, Dictionary<Object, Object> map)
         {
-            if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().IsEnum || v is Delegate) return v;
+            if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().IsEnum) return v;
             var o = v as Object;
             if (!ReferenceEquals(o, null)) { Object m; return map.TryGetValue(o, out m) ? m : o; }
             var type = v.GetType();
@@ -111,7 +104,7 @@ namespace UnityEngine
                 foreach (var e in (IList)v) l.Add(CopyValue(e, map));
                 return l;
             }
-            if (type.IsClass && type.IsSerializable && type.GetConstructor(Type.EmptyTypes) != null)
+            if (type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null)
             {
                 var c = Activator.CreateInstance(type);
                 CopyFields(v, c, type, map);

@@ -13,13 +13,9 @@ namespace UnityEngine
 		public Vector3 point;
 		public Vector3 normal;
 		public float distance;
-		public Collider collider;
 	}
 
-	public class Collider : Component
-	{
-		public bool enabled = true;
-	}
+	public class Collider : Component { }
 
 	public class BoxCollider : Collider
 	{
@@ -39,7 +35,6 @@ namespace UnityEngine
 				if (!go.activeInHierarchy || (layerMask & (1 << go.layer)) == 0) continue;
 				foreach (var box in go.GetComponents<BoxCollider>())
 				{
-					if (!box.enabled) continue;
 					Vector3 c = box.transform.TransformPoint(box.center), e = Vector3.Scale(box.transform.lossyScale, box.size) * 0.5f;
 					float near = 0f, far = hit ? hitInfo.distance : maxDistance;
 					int axis = -1;
@@ -54,7 +49,7 @@ namespace UnityEngine
 					if (near > far || axis < 0) continue;
 					var n = Vector3.zero;
 					n[axis] = -Mathf.Sign(direction[axis]);
-					hitInfo = new RaycastHit { point = origin + direction * near, normal = n, distance = near, collider = box };
+					hitInfo = new RaycastHit { point = origin + direction * near, normal = n, distance = near };
 					hit = true;
 				}
 			}

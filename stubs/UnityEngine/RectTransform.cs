@@ -1,18 +1,10 @@
-// Plain stand-in of UnityEngine.RectTransform: anchors, pivot and size kept as set; rect from sizeDelta.
+// Plain stand-in of UnityEngine.RectTransform: pivot and size kept as set; rect from sizeDelta.
 namespace UnityEngine
 {
     public sealed class RectTransform : Transform
     {
-        public Vector2 anchorMin = new Vector2(0.5f, 0.5f);
-        public Vector2 anchorMax = new Vector2(0.5f, 0.5f);
         public Vector2 pivot = new Vector2(0.5f, 0.5f);
         public Vector2 sizeDelta = new Vector2(100, 100);
-
-        public Vector2 anchoredPosition
-        {
-            get { return new Vector2(localPosition.x, localPosition.y); }
-            set { localPosition = new Vector3(value.x, value.y, localPosition.z); }
-        }
 
         public Vector3 anchoredPosition3D { get { return localPosition; } set { localPosition = value; } }
 
@@ -23,8 +15,6 @@ namespace UnityEngine
             base.CopyFrom(t);
             var r = t as RectTransform;
             if (r == null) return;
-            anchorMin = r.anchorMin;
-            anchorMax = r.anchorMax;
             pivot = r.pivot;
             sizeDelta = r.sizeDelta;
         }

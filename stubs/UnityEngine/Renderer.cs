@@ -15,22 +15,15 @@ namespace UnityEngine
 		[SerializeField] Material[] m_Materials = new Material[0];
 		bool instanced;
 
-		[SerializeField] bool m_Enabled = true;
 		[SerializeField] int m_LightmapIndex = -1;
 		[SerializeField] Vector4 m_LightmapTilingOffset = new Vector4(1f, 1f, 0f, 0f);
-		public bool enabled { get { return m_Enabled; } set { m_Enabled = value; } }
 		public int lightmapIndex { get { return m_LightmapIndex; } set { m_LightmapIndex = value; } }
 		[SerializeField] int m_SortingOrder;
 		public int sortingOrder { get { return m_SortingOrder; } set { m_SortingOrder = value; } }
 		public Vector4 lightmapScaleOffset { get { return m_LightmapTilingOffset; } set { m_LightmapTilingOffset = value; } }
-		public bool isVisible { get { return m_Enabled && gameObject.activeInHierarchy; } }
+		public bool isVisible { get { return gameObject.activeInHierarchy; } }
 
 		public Material[] sharedMaterials { get { return (Material[])m_Materials.Clone(); } set { m_Materials = value == null ? new Material[0] : (Material[])value.Clone(); instanced = false; } }
-		public Material sharedMaterial
-		{
-			get { return m_Materials.Length > 0 ? m_Materials[0] : null; }
-			set { if (m_Materials.Length == 0) m_Materials = new Material[1]; m_Materials[0] = value; instanced = false; }
-		}
 		public Material[] materials
 		{
 			get
@@ -44,7 +37,6 @@ namespace UnityEngine
 			}
 			set { sharedMaterials = value; instanced = true; }
 		}
-		public Material material { get { var m = materials; return m.Length > 0 ? m[0] : null; } set { sharedMaterial = value; instanced = true; } }
 	}
 
 	public class MeshRenderer : Renderer { }
@@ -54,6 +46,5 @@ namespace UnityEngine
 	public sealed class TextMesh : Component
 	{
 		public Font font;
-		public string text;
 	}
 }

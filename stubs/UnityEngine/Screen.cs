@@ -23,7 +23,6 @@ namespace UnityEngine
     public static class SystemInfo
     {
         public static int systemMemorySize { get { return Host.systemMemorySize; } }
-        public static string deviceUniqueIdentifier { get { return Host.deviceUniqueIdentifier; } }
     }
 
     public static class QualitySettings

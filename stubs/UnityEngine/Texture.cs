@@ -1,11 +1,9 @@
 // Plain stand-in of Unity's textures: Texture, Texture2D (real pixels), RenderTexture, Sprite; nothing is drawn.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
-	public enum TextureFormat { Alpha8 = 1, ARGB4444 = 2, RGB24 = 3, RGBA32 = 4, ARGB32 = 5, RGB565 = 7 }
+	public enum TextureFormat { RGBA32 = 4, ARGB32 = 5 }
 	public enum TextureWrapMode { Repeat, Clamp }
-	public enum FilterMode { Point, Bilinear, Trilinear }
+	public enum FilterMode { Point, Bilinear }
 
 	public class Texture : Object
 	{
@@ -39,39 +37,22 @@ namespace UnityEngine
 		}
 		public Color[] GetPixels() { return (Color[])pixels.Clone(); }
 		public void SetPixels(Color[] colors) { System.Array.Copy(colors, pixels, pixels.Length); }
-		public Color32[] GetPixels32() { return System.Array.ConvertAll(pixels, c => (Color32)c); }
-		public void SetPixels32(Color32[] colors) { for (int i = 0; i < pixels.Length; i++) pixels[i] = colors[i]; }
 		public void Apply() { }
-		public void Apply(bool updateMipmaps) { }
 	}
 
 	public class RenderTexture : Texture
 	{
-		static readonly List<RenderTexture> pool = new List<RenderTexture>();
+		public RenderTexture(int width, int height, int depth) { base.width = width; base.height = height; }
 
-		public RenderTexture(int width, int height, int depth) { base.width = width; base.height = height; this.depth = depth; }
-		public int depth { get; set; }
-
-		public static RenderTexture GetTemporary(int width, int height) { return GetTemporary(width, height, 0); }
-		public static RenderTexture GetTemporary(int width, int height, int depthBuffer)
-		{
-			var rt = pool.Find(r => r.width == width && r.height == height && r.depth == depthBuffer);
-			if (rt == null) return new RenderTexture(width, height, depthBuffer);
-			pool.Remove(rt);
-			return rt;
-		}
-		public static void ReleaseTemporary(RenderTexture temp) { if (temp != null && !pool.Contains(temp)) pool.Add(temp); }
+		public static RenderTexture GetTemporary(int width, int height) { return new RenderTexture(width, height, 0); }
+		public static void ReleaseTemporary(RenderTexture temp) { }
 	}
 
 	public class Sprite : Object
 	{
-		public Texture2D texture { get; private set; }
-		public Rect rect { get; private set; }
-		public Vector2 pivot { get; private set; }
-
 		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
 		{
-			return new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height), name = texture == null ? "" : texture.name };
+			return new Sprite { name = texture == null ? "" : texture.name };
 		}
 	}
 }

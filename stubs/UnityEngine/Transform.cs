@@ -24,8 +24,6 @@ namespace UnityEngine
         public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
         public Transform parent { get { return parent0; } }
-        public int childCount { get { return children.Count; } }
-        public Transform GetChild(int index) { return children[index]; }
 
         public void SetParent(Transform p, bool worldPositionStays)
         {

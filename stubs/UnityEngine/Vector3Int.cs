@@ -44,7 +44,6 @@ namespace UnityEngine
 		public static Vector3Int operator *(Vector3Int a, int d) { return new Vector3Int(a.x * d, a.y * d, a.z * d); }
 		public static bool operator ==(Vector3Int a, Vector3Int b) { return a.x == b.x && a.y == b.y && a.z == b.z; }
 		public static bool operator !=(Vector3Int a, Vector3Int b) { return !(a == b); }
-		public static implicit operator Vector3(Vector3Int v) { return new Vector3(v.x, v.y, v.z); }
 
 		public bool Equals(Vector3Int o) { return this == o; }
 		public override bool Equals(object o) { return o is Vector3Int && this == (Vector3Int)o; }

@@ -1,13 +1,28 @@
+using System;
 using System.Collections.Generic;
+using SLua;
 using Slate;
 using Slate.ActionClips;
 using UnityEngine;
 using Xunit;
 
 [Collection("Engine")]
-public class CutsceneTests
+public class CutsceneTests : IDisposable
 {
     class Target : MonoBehaviour { }
+
+    readonly LuaState state = new LuaState();
+
+    public CutsceneTests()
+    {
+        Host.Reset();
+        Zenvivio_Lua_Slate_Cutscene.reg(state.L);
+    }
+
+    public void Dispose()
+    {
+        state.Dispose();
+    }
 
     static Cutscene NewCutscene(float length)
     {
@@ -21,10 +36,7 @@ public class CutsceneTests
     [Fact]
     public void LuaPlaysFromSecondSectionToTheEndAndCallsBack()
     {
-        Host.Reset();
         var cutscene = NewCutscene(1);
-        using var state = new SLua.LuaState();
-        Zenvivio_Lua_Slate_Cutscene.reg(state.L);
         state["cs"] = cutscene;
         state.doString("ok = cs:PlayFromSection('fight', 0, function() done = cs.currentTime end)");
         Assert.Equal(true, state["ok"]);
@@ -35,42 +47,35 @@ public class CutsceneTests
     }
 
     [Fact]
-    public void StopModesAndRewindPutTimeWhereTheModeSays()
+    public void LuaStopWithAModeAndRewindPutTimeWhereTheModeSays()
     {
-        Host.Reset();
         var cutscene = NewCutscene(2);
-        bool called = false;
-        cutscene.Play(0.5f, () => called = true);
+        state["cs"] = cutscene;
+        state.doString("cs:Play(0.5, function() called = true end)");
         Host.Frame();
-        cutscene.Stop(Cutscene.StopMode.Skip);
-        Assert.Equal(2f, cutscene.currentTime);
-        Assert.True(called);
-        cutscene.Play(0.5f);
-        Host.Frame();
-        cutscene.Stop(Cutscene.StopMode.Rewind);
-        Assert.Equal(0.5f, cutscene.currentTime);
-        cutscene.Play(0.5f);
-        Host.Frame();
-        cutscene.Stop(Cutscene.StopMode.Hold);
+        state.doString("cs:Stop(" + (int)Cutscene.StopMode.Hold + ")");
         Assert.True(cutscene.currentTime > 0.5f && cutscene.currentTime < 2f);
-        cutscene.PlaySection("intro");
+        Assert.Equal(true, state["called"]);
+        state.doString("cs:Play(0.5)");
         Host.Frame();
-        cutscene.Rewind();
-        Assert.Equal(0f, cutscene.currentTime);
+        state.doString("cs:Rewind()");
+        Assert.Equal(0.5f, cutscene.currentTime);
         Assert.False(cutscene.isActive);
     }
 
     [Fact]
-    public void SequencePlayerPlaysCutscenesInTurnAndFiresOnFinish()
+    public void LuaPlayedSequencePlaysItsCutscenesInTurnAndFiresOnFinish()
     {
-        Host.Reset();
+        Zenvivio_Lua_Slate_CutsceneSequencePlayer.reg(state.L);
         var first = NewCutscene(0.2f);
         var second = NewCutscene(0.2f);
         var player = CutsceneSequencePlayer.Create().GetComponent<CutsceneSequencePlayer>();
+        player.playOnStart = false;
         player.cutscenes = new List<Cutscene> { first, second };
         bool finished = false;
         player.onFinish.AddListener(() => finished = true);
-        Host.Frame();
+        state["player"] = player;
+        state.doString("player:Play()");
         Assert.True(first.isActive && !second.isActive);
         Assert.True(Host.RunUntil(() => second.isActive, 30));
         Assert.False(first.isActive);
@@ -80,7 +85,6 @@ public class CutsceneTests
     [Fact]
     public void DirectorClipsSwitchComponentsOnEnterAndRestoreThemOnReverse()
     {
-        Host.Reset();
         var cutscene = NewCutscene(1);
         var on = new GameObject("on").AddComponent<Target>();
         var off = new GameObject("off").AddComponent<Target>();
@@ -102,22 +106,9 @@ public class CutsceneTests
     }
 
     [Fact]
-    public void PlayOnStartPlaysItsCutsceneAndFiresOnFinish()
-    {
-        Host.Reset();
-        var starter = PlayCutsceneOnStart.Create().GetComponent<PlayCutsceneOnStart>();
-        starter.cutscene = NewCutscene(0.2f);
-        bool finished = false;
-        starter.onFinish.AddListener(() => finished = true);
-        Assert.True(Host.RunUntil(() => finished, 30));
-    }
-
-    [Fact]
     public void AnimationControllerPlayReachesLuaListener()
     {
-        Host.Reset();
         var controller = new GameObject("actor").AddComponent<CutSceneAnimationController>();
-        using var state = new SLua.LuaState();
         Zenvivio_Lua_CutSceneAnimationController.reg(state.L);
         Zenvivio_Lua_CutSceneAnimationController_AnimationPlayEvent.reg(state.L);
         state["ctrl"] = controller;

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Text;
 using Game.Asset;
 using Game.Logic;
+using SLua;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
@@ -39,6 +40,19 @@ public class EffectsTests : IDisposable
     static LightmapData[] Slots(params string[] names)
     {
         return Array.ConvertAll(names, n => new LightmapData { lightmapColor = n == null ? null : Tex(n) });
+    }
+
+    static Grass Blade(float x, float z)
+    {
+        return new Grass(new Vector3(x, 0f, z), Quaternion.identity, 1f, new Vector4(1f, 1f, 1f, 1f), 0);
+    }
+
+    static Camera GrassCamera()
+    {
+        var cam = new GameObject("cam").AddComponent<Camera>();
+        cam.transform.position = new Vector3(0f, 5f, -10f);
+        GrassManager.camera = cam;
+        return cam;
     }
 
     static void AssertNear(Vector3 expected, Vector3 actual)
@@ -170,33 +184,35 @@ public class EffectsTests : IDisposable
     }
 
     [Fact]
-    public void ShadowLiesOnTheColliderAlongTheLightWithinReach()
+    public void ShadowSetFromLuaLiesOnTheColliderAlongTheLightWithinReach()
     {
         var ground = new GameObject("ground").AddComponent<BoxCollider>();
         ground.center = new Vector3(0f, -0.5f, 0f);
         ground.size = new Vector3(20f, 1f, 20f);
         var shadow = new GameObject("hero").AddComponent<FS_ShadowSimple>();
         shadow.transform.position = new Vector3(1f, 3f, 2f);
-        shadow.girth = 2f;
-        shadow.shadowHoverHeight = 0.1f;
-        Host.Frame();
-
-        AssertNear(new Vector3(0f, 0.1f, 1f), shadow.corners[0]);
-        AssertNear(new Vector3(2f, 0.1f, 3f), shadow.corners[2]);
-        AssertNear(Vector3.up, shadow.normal);
-        Assert.Equal(0.97f, shadow.color.a, 4);
-
         var light = new GameObject("light");
         light.transform.position = new Vector3(1f, 6f, 2f);
-        shadow.useLightSource = true;
-        shadow.lightSource = light;
-        shadow.isPerspectiveProjection = true;
-        Host.Frame();
-        AssertNear(new Vector3(-1f, 0.1f, 0f), shadow.corners[0]);
+        using (var s = new LuaState())
+        {
+            Zenvivio_Lua_FS_ShadowSimple.reg(s.L);
+            s["shadow"] = shadow;
+            s["light"] = light;
+            s.doString("shadow.girth = 2 shadow.shadowHoverHeight = 0.1");
+            Host.Frame();
+            AssertNear(new Vector3(0f, 0.1f, 1f), shadow.corners[0]);
+            AssertNear(new Vector3(2f, 0.1f, 3f), shadow.corners[2]);
+            AssertNear(Vector3.up, shadow.normal);
+            Assert.Equal(0.97f, shadow.color.a, 4);
 
-        shadow.maxProjectionDistance = 2f;
-        Host.Frame();
-        Assert.Equal(0f, shadow.color.a);
+            s.doString("shadow.useLightSource = true shadow.lightSource = light shadow.isPerspectiveProjection = true");
+            Host.Frame();
+            AssertNear(new Vector3(-1f, 0.1f, 0f), shadow.corners[0]);
+
+            s.doString("shadow.maxProjectionDistance = 2");
+            Host.Frame();
+            Assert.Equal(0f, shadow.color.a);
+        }
     }
 
     [Fact]
@@ -209,7 +225,12 @@ public class EffectsTests : IDisposable
         Assert.Equal(new Vector4(0f, -1f, 0f, 0f), Shader.GetGlobalVector("_GlobalProjectionDir"));
         Assert.Equal(DepthTextureMode.Depth, depth.GetComponent<Camera>().depthTextureMode);
 
-        depth.RenderDepth = false;
+        using (var s = new LuaState())
+        {
+            Zenvivio_Lua_TCP2_CameraDepth.reg(s.L);
+            s["depth"] = depth;
+            s.doString("depth.RenderDepth = false");
+        }
         Host.Frame();
         Assert.Equal(DepthTextureMode.None, depth.GetComponent<Camera>().depthTextureMode);
     }
@@ -243,11 +264,9 @@ public class EffectsTests : IDisposable
     public void GrassOutsideTheViewIsCulledAndHeroesSetOffTheBladesNearThem()
     {
         Grass.fastSpeedCircle = 3;
-        var cam = new GameObject("cam").AddComponent<Camera>();
-        cam.transform.position = new Vector3(0f, 5f, -10f);
-        GrassManager.camera = cam;
+        GrassCamera();
         var manager = GrassManager.Instance;
-        Grass near = new Grass(Vector3.zero, Quaternion.identity, 1f, new Vector4(1f, 1f, 1f, 1f), 0), far = new Grass(new Vector3(5f, 0f, 5f), Quaternion.identity, 1f, new Vector4(1f, 1f, 1f, 1f), 0), behind = new Grass(new Vector3(0f, 0f, -20f), Quaternion.identity, 1f, new Vector4(1f, 1f, 1f, 1f), 0);
+        Grass near = Blade(0f, 0f), far = Blade(5f, 5f), behind = Blade(0f, -20f);
         foreach (var g in new[] { near, far, behind })
             manager.AddItem(g);
         manager.CheckGrassInView();
@@ -266,9 +285,7 @@ public class EffectsTests : IDisposable
     [Fact]
     public void GrassInstancedDrawsTheBladesInViewPerMaterialWithTheirColors()
     {
-        var cam = new GameObject("cam").AddComponent<Camera>();
-        cam.transform.position = new Vector3(0f, 5f, -10f);
-        GrassManager.camera = cam;
+        var cam = GrassCamera();
         var go = new GameObject("grass");
         go.AddComponent<GrassInstancedData>().grassDataList = new List<GrassData>
         {

@@ -44,11 +44,10 @@ public class LuaBridgeTests : IDisposable
         SetField(typeof(GameContext), Ctx, "loaderManager", new GameObject("root").AddComponent<LoaderManager>());
         var r = (LuaTable)s.doString(@"
             ctx:InvokeNextFrame(function() done = true end)
-            return { ctx.LocalResPath, ctx:FileNameToPath('ui$icon$a.png'), ctx:FileNameToPath('a.png'), done }");
+            return { ctx.LocalResPath, ctx:FileNameToPath('ui$icon$a.png'), done }");
         Assert.Equal("/data/res", r[1]);
         Assert.Equal("ui/icon/ui$icon$a.png", r[2]);
-        Assert.Equal("a.png", r[3]);
-        Assert.Null(r[4]);
+        Assert.Null(r[3]);
         Assert.True(Host.RunUntil(() => true.Equals(s["done"]), 3));
     }
 

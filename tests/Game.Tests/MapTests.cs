@@ -57,6 +57,16 @@ public class MapTests : IDisposable
     }
 
     [Fact]
+    public void LuaResetOfAMapPointClearsItsOpenAndCloseFlags()
+    {
+        using (var state = new LuaState())
+        {
+            Zenvivio_Lua_CSMapPoint.reg(state.L);
+            Assert.Equal("0 0", state.doString("local p = CSMapPoint() p.IsOpen = 1 p.IsClose = 1 p:Reset() return p.IsOpen .. ' ' .. p.IsClose"));
+        }
+    }
+
+    [Fact]
     public void CanWalkTellsWalkableFromBlockedAndOutside()
     {
         var map = Load("..", "#.");

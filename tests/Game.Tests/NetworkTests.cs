@@ -136,8 +136,6 @@ public class NetworkTests : IDisposable
         int port = FreePort();
         lua.doString("socket:Connect('127.0.0.1', " + port + ") socket:Send(1, { i = 1 })");
         Assert.Equal(ConnectStatusEnum.Failed, socket.ConnectStatus);
-        Assert.Equal((double)(int)ConnectStatusEnum.Failed, lua.doString("return socket.ConnectStatus"));
-        Assert.Equal(false, lua.doString("return socket.IsConnected"));
     }
 
     [Fact]

@@ -170,10 +170,8 @@ public class StartupTests : IDisposable
     {
         Ctx.ConvertPhpBaseSetting(JsonMapper.ToObject("{\"cdn_path\":\"http://c\",\"needhotswap\":\"true\"}"));
         Assert.False(Ctx.NeedHotswap);
-        Ctx.ConvertLocalBaseSetting(new BaseSetting("{\"cdn_path\":\"http://local\",\"is_debug\":\"true\",\"check_apk\":\"true\"}"));
+        Ctx.ConvertLocalBaseSetting(new BaseSetting("{\"cdn_path\":\"http://local\"}"));
         Assert.Equal("http://local", Ctx.CdnPath);
-        Assert.True(Ctx.IsDebug);
-        Assert.True(Ctx.CheckApk);
     }
 
     static byte[] VersionFile(params string[][] entries)

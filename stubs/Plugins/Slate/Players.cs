@@ -115,8 +115,7 @@ namespace Slate
             return go;
         }
 
-        // The stand-in engine has no physics; whoever sends OnTriggerEnter passes the other component.
-        void OnTriggerEnter(Component other)
+        void OnTriggerEnter(Collider other)
         {
             if (cutscene == null || checkSpecificTagOnly && !other.CompareTag(tagName))
                 return;

@@ -13,11 +13,6 @@ namespace UnityStandardAssets.ImageEffects
             return isSupported;
         }
 
-        protected void Start()
-        {
-            CheckResources();
-        }
-
         protected Material CheckShaderAndCreateMaterial(Shader s, Material m2Create)
         {
             if (s == null)

@@ -16,9 +16,4 @@ namespace UnityEngine.EventSystems
 			raycastResults.AddRange(Host.raycastResults);
 		}
 	}
-
-	public abstract class BaseRaycaster : UIBehaviour
-	{
-		public abstract void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList);
-	}
 }

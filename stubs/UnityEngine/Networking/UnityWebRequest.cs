@@ -1,6 +1,5 @@
 // Plain stand-in of UnityEngine.Networking.UnityWebRequest and DownloadHandler: a real GET through Fetch.
 using System;
-using System.Text;
 
 namespace UnityEngine.Networking
 {
@@ -56,6 +55,5 @@ namespace UnityEngine.Networking
     {
         internal byte[] received;
         public byte[] data { get { return received; } }
-        public string text { get { return received == null ? null : Encoding.UTF8.GetString(received); } }
     }
 }

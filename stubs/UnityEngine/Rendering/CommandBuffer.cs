@@ -1,7 +1,7 @@
 // Plain stand-in of UnityEngine.Rendering's CommandBuffer and CameraEvent: counts the instances it is given, draws nothing.
 namespace UnityEngine.Rendering
 {
-	public enum CameraEvent { BeforeForwardOpaque = 3, AfterForwardOpaque = 4 }
+	public enum CameraEvent { AfterForwardOpaque = 4 }
 
 	public class CommandBuffer
 	{

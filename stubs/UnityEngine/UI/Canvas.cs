@@ -1,11 +1,10 @@
 // Plain stand-in of Unity UI's canvas side: Canvas, GraphicRaycaster, BaseMeshEffect.
-using System.Collections.Generic;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine
 {
 	[System.Flags]
-	public enum AdditionalCanvasShaderChannels { None = 0, TexCoord1 = 1, TexCoord2 = 2, TexCoord3 = 4, Normal = 8, Tangent = 16 }
+	public enum AdditionalCanvasShaderChannels { None = 0, TexCoord1 = 1, TexCoord2 = 2 }
 
 	public sealed class Canvas : Behaviour
 	{
@@ -28,8 +27,5 @@ namespace UnityEngine.UI
 		public abstract void ModifyMesh(VertexHelper vh);
 	}
 
-	public class GraphicRaycaster : BaseRaycaster
-	{
-		public override void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList) { }
-	}
+	public class GraphicRaycaster : UIBehaviour { }
 }

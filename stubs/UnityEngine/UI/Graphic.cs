@@ -9,22 +9,17 @@ namespace UnityEngine.UI
 		static Material s_Default;
 		[SerializeField] protected Material m_Material;
 		[SerializeField] Color m_Color = Color.white;
-		[SerializeField] bool m_RaycastTarget = true;
 
 		public static Material defaultGraphicMaterial { get { return s_Default ?? (s_Default = new Material(Shader.Find("UI/Default"))); } }
 
 		public virtual Color color { get { return m_Color; } set { if (m_Color == value) return; m_Color = value; SetVerticesDirty(); } }
 		public virtual Material defaultMaterial { get { return defaultGraphicMaterial; } }
-		public virtual Material material { get { return m_Material != null ? m_Material : defaultMaterial; } set { if (m_Material == value) return; m_Material = value; SetMaterialDirty(); } }
-		public virtual Texture mainTexture { get { return null; } }
-		public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
+		public virtual Material material { get { return m_Material != null ? m_Material : defaultMaterial; } set { m_Material = value; } }
 		public RectTransform rectTransform { get { return transform as RectTransform; } }
 		public Canvas canvas { get { return GetComponentInParent<Canvas>(); } }
 
-		public virtual void SetAllDirty() { SetVerticesDirty(); SetMaterialDirty(); }
 		public bool verticesDirty { get; private set; }
 		public virtual void SetVerticesDirty() { verticesDirty = true; }
-		public virtual void SetMaterialDirty() { }
 
 		protected virtual void OnPopulateMesh(VertexHelper vh)
 		{
@@ -39,7 +34,7 @@ namespace UnityEngine.UI
 			vh.AddTriangle(2, 3, 0);
 		}
 
-		protected override void OnEnable() { base.OnEnable(); SetAllDirty(); }
+		protected override void OnEnable() { base.OnEnable(); SetVerticesDirty(); }
 	}
 
 	public abstract class MaskableGraphic : Graphic { }
@@ -50,45 +45,34 @@ namespace UnityEngine.UI
 		public static Func<string, Object> GetSprite;
 
 		[SerializeField] Sprite m_Sprite;
-		public Sprite sprite { get { return m_Sprite; } set { if (m_Sprite == value) return; m_Sprite = value; SetAllDirty(); } }
-		public override Texture mainTexture { get { return m_Sprite == null ? null : m_Sprite.texture; } }
+		public Sprite sprite { get { return m_Sprite; } set { if (m_Sprite == value) return; m_Sprite = value; SetVerticesDirty(); } }
 	}
 
 	public class RawImage : MaskableGraphic
 	{
 		[SerializeField] Texture m_Texture;
-		[SerializeField] Rect m_UVRect = new Rect(0f, 0f, 1f, 1f);
-		public Texture texture { get { return m_Texture; } set { if (m_Texture == value) return; m_Texture = value; SetMaterialDirty(); } }
-		public Rect uvRect { get { return m_UVRect; } set { m_UVRect = value; SetVerticesDirty(); } }
-		public override Texture mainTexture { get { return m_Texture; } }
+		public Texture texture { get { return m_Texture; } set { m_Texture = value; } }
 	}
 
 	public class Text : MaskableGraphic
 	{
 		[SerializeField] protected string m_Text = string.Empty;
-		[SerializeField] Font m_Font;
 		[SerializeField] int m_FontSize = 14;
-		[SerializeField] FontStyle m_FontStyle;
-		[SerializeField] TextAnchor m_Alignment;
 
 		public virtual string text { get { return m_Text; } set { value = value ?? string.Empty; if (m_Text == value) return; m_Text = value; SetVerticesDirty(); } }
-		public Font font { get { return m_Font; } set { m_Font = value; SetAllDirty(); } }
 		public int fontSize { get { return m_FontSize; } set { m_FontSize = value; SetVerticesDirty(); } }
-		public FontStyle fontStyle { get { return m_FontStyle; } set { m_FontStyle = value; SetVerticesDirty(); } }
-		public TextAnchor alignment { get { return m_Alignment; } set { m_Alignment = value; SetVerticesDirty(); } }
 		[SerializeField] float m_LineSpacing = 1f;
 		public float lineSpacing { get { return m_LineSpacing; } set { m_LineSpacing = value; SetVerticesDirty(); } }
 
 		public TextGenerationSettings GetGenerationSettings(Vector2 extents)
 		{
-			return new TextGenerationSettings { font = font, color = color, fontSize = fontSize, lineSpacing = lineSpacing, generationExtents = extents };
+			return new TextGenerationSettings { color = color, fontSize = fontSize, lineSpacing = lineSpacing, generationExtents = extents };
 		}
 	}
 
 	public static class FontUpdateTracker
 	{
-		static readonly System.Collections.Generic.HashSet<Text> tracked = new System.Collections.Generic.HashSet<Text>();
-		public static void TrackText(Text t) { tracked.Add(t); }
-		public static void UntrackText(Text t) { tracked.Remove(t); }
+		public static void TrackText(Text t) { }
+		public static void UntrackText(Text t) { }
 	}
 }

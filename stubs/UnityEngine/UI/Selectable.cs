@@ -9,8 +9,6 @@ namespace UnityEngine.UI
 	{
 		[SerializeField] bool m_Interactable = true;
 
-		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
-
 		public virtual bool IsInteractable() { return m_Interactable; }
 		public virtual void OnPointerDown(PointerEventData eventData) { }
 		public virtual void OnPointerUp(PointerEventData eventData) { }
@@ -23,11 +21,11 @@ namespace UnityEngine.UI
 		[Serializable] public class ButtonClickedEvent : UnityEvent { }
 
 		[SerializeField] ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
-		public ButtonClickedEvent onClick { get { return m_OnClick; } set { m_OnClick = value; } }
+		public ButtonClickedEvent onClick { get { return m_OnClick; } }
 
 		public virtual void OnPointerClick(PointerEventData eventData)
 		{
-			if (eventData.button == PointerEventData.InputButton.Left && IsActive() && IsInteractable()) m_OnClick.Invoke();
+			if (IsActive() && IsInteractable()) m_OnClick.Invoke();
 		}
 	}
 
@@ -40,9 +38,8 @@ namespace UnityEngine.UI
 		[SerializeField] protected float m_Value;
 		[SerializeField] SliderEvent m_OnValueChanged = new SliderEvent();
 
-		public float minValue { get { return m_MinValue; } set { m_MinValue = value; } }
 		public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; } }
-		public SliderEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
+		public SliderEvent onValueChanged { get { return m_OnValueChanged; } }
 
 		public virtual float value
 		{

@@ -1,5 +1,4 @@
 // Plain stand-in of UnityEngine.UIVertex and UnityEngine.UI.VertexHelper: a UI mesh held as vertex and index lists.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -7,21 +6,18 @@ namespace UnityEngine
 	public struct UIVertex
 	{
 		public Vector3 position;
-		public Vector3 normal;
-		public Vector4 tangent;
 		public Color32 color;
 		public Vector2 uv0;
 		public Vector2 uv1;
 		public Vector2 uv2;
-		public Vector2 uv3;
 
-		public static UIVertex simpleVert = new UIVertex { normal = Vector3.back, tangent = new Vector4(1f, 0f, 0f, -1f), color = new Color32(255, 255, 255, 255) };
+		public static UIVertex simpleVert = new UIVertex { color = new Color32(255, 255, 255, 255) };
 	}
 }
 
 namespace UnityEngine.UI
 {
-	public class VertexHelper : IDisposable
+	public class VertexHelper
 	{
 		readonly List<UIVertex> verts = new List<UIVertex>();
 		readonly List<int> indices = new List<int>();
@@ -29,7 +25,6 @@ namespace UnityEngine.UI
 		public int currentVertCount { get { return verts.Count; } }
 
 		public void Clear() { verts.Clear(); indices.Clear(); }
-		public void Dispose() { Clear(); }
 
 		public void PopulateUIVertex(ref UIVertex vertex, int i) { vertex = verts[i]; }
 		public void SetUIVertex(UIVertex vertex, int i) { verts[i] = vertex; }
@@ -51,12 +46,6 @@ namespace UnityEngine.UI
 			for (int i = 0; i < 4; i++) AddVert(verts[i]);
 			AddTriangle(start, start + 1, start + 2);
 			AddTriangle(start + 2, start + 3, start);
-		}
-
-		public void AddUIVertexStream(List<UIVertex> verts, List<int> indices)
-		{
-			if (verts != null) this.verts.AddRange(verts);
-			if (indices != null) this.indices.AddRange(indices);
 		}
 
 		public void AddUIVertexTriangleStream(List<UIVertex> verts)

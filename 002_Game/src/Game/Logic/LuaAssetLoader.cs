@@ -10,7 +10,7 @@ namespace Game.Logic
     [SLua.CustomLuaClass]
     public class LuaAssetLoader
     {
-        public const string LUA_BUNDLE = "lua.folder";
+        private const string LUA_BUNDLE = "lua.folder";
 
         private GameContext ctx;
         private Action endEvent;

@@ -34,7 +34,7 @@ namespace Game.Logic
         }
 
         /// <summary>
-        /// 建立LuaState, 按LuaBinder的顺序执行每个绑定列表, tick报告进度(0-100), 然后调用complete
+        /// 建立LuaState, 按LuaBinder的顺序执行每个绑定列表, 然后调用complete
         /// </summary>
         public void Initialize(Action<int> tick, Action complete)
         {
@@ -58,10 +58,6 @@ namespace Game.Logic
                 foreach (Action<IntPtr> reg in list)
                 {
                     reg(luaState.L);
-                }
-                if (tick != null)
-                {
-                    tick((i + 1) * 100 / binders.Count);
                 }
             }
 
