@@ -328,6 +328,21 @@ public class UiTests : IDisposable
     }
 
     [Fact]
+    public void Mouse3DClickerCallsItsLuaHandlerOnMouseDown()
+    {
+        using (var s = new LuaState())
+        {
+            Zenvivio_Lua_Mouse3DClicker.reg(s.L);
+            var clicker = new GameObject("box").AddComponent<Mouse3DClicker>();
+            s["clicker"] = clicker;
+            s.doString("clicks = 0 clicker.onClick = function() clicks = clicks + 1 end");
+            // Unity sends OnMouseDown when a click lands on the object's collider.
+            typeof(Mouse3DClicker).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(clicker, null);
+            Assert.Equal(1.0, s["clicks"]);
+        }
+    }
+
+    [Fact]
     public void UIEffectScaleStretchesWidthByTheScreenAspect()
     {
         Host.screenWidth = 1440;
