@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Text;
-using LZ4ps;
 using UnityEngine;
 
 /// <summary>
@@ -26,18 +25,8 @@ public class VersionSortReader
 	
 	public void ParseLZ4(byte[] bytes)
 	{
-		// Decoding first uses a 5 MiB output buffer. If that throws, it retries once with 20 MiB,
-		// and a second failure reaches the caller.
-		byte[] buffer = new byte[1024 * 1024 * 5];
-		int size = 0;
-		try
-		{
-			size = LZ4Codec.Decode32(bytes, 0, bytes.Length, buffer,0,-1,false);
-		}catch(Exception)
-		{
-			buffer = new byte[1024 * 1024 * 20];
-			size = LZ4Codec.Decode32(bytes, 0, bytes.Length, buffer,0,-1,false);
-		}
+		// Decoding first uses a 5 MiB output buffer, then once 20 MiB (Utils.Decompress).
+		byte[] buffer = Game.Logic.Utils.Decompress(bytes);
 		
 		ReadByBinaryReader(buffer);
 	}
