@@ -10,6 +10,7 @@ using Game.Asset;
 using Game.Logic;
 using UnityEngine;
 using Xunit;
+using static Reflect;
 
 [Collection("Engine")]
 public class AssetTests : IDisposable
@@ -48,11 +49,6 @@ public class AssetTests : IDisposable
     {
         Host.Reset();
         Directory.Delete(dir, true);
-    }
-
-    static void SetField(Type t, object target, string name, object value)
-    {
-        t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     static void Write(string file, string text)

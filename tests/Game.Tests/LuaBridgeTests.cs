@@ -5,6 +5,7 @@ using SLua;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using Xunit;
+using static Reflect;
 
 [Collection("Engine")]
 public class LuaBridgeTests : IDisposable
@@ -30,11 +31,6 @@ public class LuaBridgeTests : IDisposable
         Host.Reset();
         SetField(typeof(LuaSvrManager), null, "instance", null);
         s.Dispose();
-    }
-
-    static void SetField(Type t, object target, string name, object value)
-    {
-        t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     [Fact]

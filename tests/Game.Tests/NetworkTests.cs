@@ -15,6 +15,7 @@ using SLua;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Reflect;
 
 [Collection("Engine")]
 public class NetworkTests : IDisposable
@@ -55,11 +56,6 @@ public class NetworkTests : IDisposable
         SetField(typeof(LuaSvrManager), null, "instance", null);
         lua.Dispose();
         Directory.Delete(dir, true);
-    }
-
-    static void SetField(Type t, object target, string name, object value)
-    {
-        t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     static int FreePort()

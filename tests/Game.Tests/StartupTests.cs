@@ -14,6 +14,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
+using static Reflect;
 
 [Collection("Engine")]
 public class StartupTests : IDisposable
@@ -52,11 +53,6 @@ public class StartupTests : IDisposable
     static string Here([CallerFilePath] string path = "")
     {
         return path;
-    }
-
-    static void SetField(Type t, object target, string name, object value)
-    {
-        t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     static FileServer Cdn()

@@ -8,6 +8,7 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
+using static Reflect;
 
 [Collection("Engine")]
 public class UiTests : IDisposable
@@ -25,11 +26,6 @@ public class UiTests : IDisposable
         SetField(typeof(GameContext), GameContext.GetInstance(), "uiCamera", null);
         SetField(typeof(LuaSvrManager), LuaSvrManager.GetInstance(), "luaState", null);
         CSSoundManager.instance = null;
-    }
-
-    static void SetField(Type t, object target, string name, object value)
-    {
-        t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
     }
 
     static PointerEventData Send<T>(GameObject go, ExecuteEvents.EventFunction<T> f) where T : IEventSystemHandler
