@@ -112,11 +112,10 @@ namespace UnityEngine
             var c = (Component)Activator.CreateInstance(type, true);
             c.gameObject = this;
             // As Unity's serializer does, serialized fields of [Serializable] classes (events) are never null.
-            foreach (var f in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+            foreach (var f in SerializedFields(type))
             {
                 var t = f.FieldType;
-                if ((f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && t.IsClass && !t.IsAbstract && t.IsDefined(typeof(SerializableAttribute), false)
-                    && t.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null && f.GetValue(c) == null)
+                if (IsSerializableClass(t) && !t.IsAbstract && t.Assembly != typeof(object).Assembly && !typeof(Object).IsAssignableFrom(t) && f.GetValue(c) == null)
                     f.SetValue(c, Activator.CreateInstance(t));
             }
             components.Add(c);

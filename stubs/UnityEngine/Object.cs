@@ -76,13 +76,26 @@ namespace UnityEngine
             return dst;
         }
 
-        internal static void CopyFields(object src, object dst, Type type, Dictionary<Object, Object> map)
+        // The fields Unity serializes: public or [SerializeField], not [NonSerialized], readonly or delegates.
+        internal static IEnumerable<FieldInfo> SerializedFields(Type type)
         {
             for (var t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Component) && t != typeof(Object) && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (!f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsDefined(typeof(NonSerializedAttribute), false)
                         && !typeof(Delegate).IsAssignableFrom(f.FieldType))
-                        f.SetValue(dst, CopyValue(f.GetValue(src), map));
+                        yield return f;
+        }
+
+        // A [Serializable] class that the serializer makes with its parameterless constructor.
+        internal static bool IsSerializableClass(Type type)
+        {
+            return type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null;
+        }
+
+        internal static void CopyFields(object src, object dst, Type type, Dictionary<Object, Object> map)
+        {
+            foreach (var f in SerializedFields(type))
+                f.SetValue(dst, CopyValue(f.GetValue(src), map));
         }
 
         static object CopyValue(object v, Dictionary<Object, Object> map)
@@ -104,7 +117,7 @@ namespace UnityEngine
                 foreach (var e in (IList)v) l.Add(CopyValue(e, map));
                 return l;
             }
-            if (type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null)
+            if (IsSerializableClass(type))
             {
                 var c = Activator.CreateInstance(type);
                 CopyFields(v, c, type, map);
