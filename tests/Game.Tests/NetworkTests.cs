@@ -140,7 +140,6 @@ public class NetworkTests : IDisposable
         var requests = new List<string>();
         int port = FreePort();
         string got = null;
-        long before = Utils.GetTimeInMillisecond();
         using (Listen(port, "servers", requests))
         {
             new HttpClient().GetServerList("http://127.0.0.1:" + port + "/list", "ch1", "acc", "ext", s => got = s, e => got = "fail:" + e);
@@ -149,8 +148,8 @@ public class NetworkTests : IDisposable
         Assert.Equal("servers", got);
         var q = HttpUtility.ParseQueryString(new Uri("http://h" + requests[0]).Query);
         Assert.InRange(int.Parse(q["random"]), 0, 999);
-        // date_time is the time in seconds as HttpClient works it out, through a float.
-        Assert.InRange(int.Parse(q["date_time"]), (int)(before / 1000f), (int)(Utils.GetTimeInMillisecond() / 1000f));
+        // date_time is the clock's time in seconds.
+        Assert.InRange(int.Parse(q["date_time"]) - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -5, 0);
         byte[] md5 = MD5.HashData(Encoding.UTF8.GetBytes("ch1" + q["date_time"] + "acc" + "SIGN_SALT_PLACEHOLDER"));
         Assert.Equal(Convert.ToHexString(md5).ToLower(), q["sign"]);
         Assert.Equal(new[] { "ch1", "acc", "ext" }, new[] { q["channelId"], q["account"], q["ext"] });

@@ -42,7 +42,7 @@ namespace Game.Logic
             return buffer;
         }
 
-        public static long GetTimeInMillisecond()
+        public static double GetTimeInMillisecond()
         {
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
         }
