@@ -24,7 +24,8 @@ public class Zenvivio_Lua_ButtonBeginDragEvent : LuaObject {
 	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
+		LuaUnityEvent_PointerEventData.reg(l);
 		getTypeTable(l,"ButtonBeginDragEvent");
-		createTypeMetatable(l,constructor, typeof(ButtonBeginDragEvent),typeof(UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>));
+		createTypeMetatable(l,constructor, typeof(ButtonBeginDragEvent),typeof(LuaUnityEvent_PointerEventData));
 	}
 }

@@ -24,7 +24,8 @@ public class Zenvivio_Lua_ButtonDragEvent : LuaObject {
 	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
+		LuaUnityEvent_PointerEventData.reg(l);
 		getTypeTable(l,"ButtonDragEvent");
-		createTypeMetatable(l,constructor, typeof(ButtonDragEvent),typeof(UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>));
+		createTypeMetatable(l,constructor, typeof(ButtonDragEvent),typeof(LuaUnityEvent_PointerEventData));
 	}
 }

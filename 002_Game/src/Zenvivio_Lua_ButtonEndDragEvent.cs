@@ -24,7 +24,8 @@ public class Zenvivio_Lua_ButtonEndDragEvent : LuaObject {
 	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
+		LuaUnityEvent_PointerEventData.reg(l);
 		getTypeTable(l,"ButtonEndDragEvent");
-		createTypeMetatable(l,constructor, typeof(ButtonEndDragEvent),typeof(UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>));
+		createTypeMetatable(l,constructor, typeof(ButtonEndDragEvent),typeof(LuaUnityEvent_PointerEventData));
 	}
 }

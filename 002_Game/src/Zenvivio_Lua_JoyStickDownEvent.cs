@@ -24,7 +24,8 @@ public class Zenvivio_Lua_JoyStickDownEvent : LuaObject {
 	}
 	[UnityEngine.Scripting.Preserve]
 	static public void reg(IntPtr l) {
+		LuaUnityEvent_PointerEventData.reg(l);
 		getTypeTable(l,"JoyStickDownEvent");
-		createTypeMetatable(l,constructor, typeof(JoyStickDownEvent),typeof(UnityEngine.Events.UnityEvent<UnityEngine.EventSystems.PointerEventData>));
+		createTypeMetatable(l,constructor, typeof(JoyStickDownEvent),typeof(LuaUnityEvent_PointerEventData));
 	}
 }

@@ -17,6 +17,7 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() { return go.GetComponent<T>(); }
+        public Component GetComponent(string type) { return go.GetComponent(type); }
         public T GetComponentInParent<T>() { return go.GetComponentInParent<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {

@@ -48,6 +48,16 @@ public class LuaBridgeTests : IDisposable
     }
 
     [Fact]
+    public void ABoolParameterTakesOnlyALuaBoolean()
+    {
+        s["movie"] = new GameObject("movie").AddComponent<MoviePlayer>();
+        var r = (LuaTable)s.doString("local ok1, e1 = pcall(movie.Play, movie, 'yes') return { ok1, e1, pcall(movie.Play, movie) }");
+        Assert.Equal(false, r[1]);
+        Assert.Contains("Boolean expected", (string)r[2]);
+        Assert.Equal(false, r[3]);
+    }
+
+    [Fact]
     public void CallCycleNotUpdateCallsLuaInUnityOrder()
     {
         s.doString(@"calls = {} Cycle = {}

@@ -17,7 +17,7 @@ public class MapTests : IDisposable
     }
 
     // Each string is one z row, one char per x: '#' is a peak (blocked) tile.
-    string WriteMap(params string[] rows)
+    internal static string WriteMap(string dir, params string[] rows)
     {
         var columns = Enumerable.Range(0, rows[0].Length).Select(x =>
             "[" + string.Join(",", rows.Select(r => "{\"peakArea\":\"" + (r[x] == '#' ? 1 : 0) + "\"}")) + "]");
@@ -28,7 +28,7 @@ public class MapTests : IDisposable
 
     CSMapManager Load(params string[] rows)
     {
-        CSMapManager.GetInstance().LoadDataBinary(WriteMap(rows), p => { });
+        CSMapManager.GetInstance().LoadDataBinary(WriteMap(dir, rows), p => { });
         return CSMapManager.GetInstance();
     }
 
@@ -38,7 +38,7 @@ public class MapTests : IDisposable
         using (var state = new LuaState())
         {
             Zenvivio_Lua_CSMapManager.reg(state.L);
-            state["mapPath"] = WriteMap("...", ".#.", "...");
+            state["mapPath"] = WriteMap(dir, "...", ".#.", "...");
             state["from"] = new Vector3(-1, 5, -1);
             state["to"] = new Vector3(1, 0, 1);
             var r = (LuaTable)state.doString(@"

@@ -96,6 +96,41 @@ public class StartupTests : IDisposable
     }
 
     [Fact]
+    public void LuaInTheStartsStateUsesAPrefabsCopyVectorsAndDestroy()
+    {
+        using (Cdn())
+        {
+            StartScene();
+            Assert.True(Run(() => Host.loadedScene == "Main"));
+        }
+        var s = LuaSvrManager.GetInstance().LuaState;
+        s["mapPath"] = MapTests.WriteMap(dir, "...", ".#.", "...");
+        s.doString(@"log = {}
+            Game.Asset.AssetManager.GetGameObject('prefabs$ui$button.prefab', 0, function(prefab)
+                copy = Game.Logic.Utils.Instantiate('copy', prefab, ctx.CanvasContainer, false)
+                Game.Asset.AssetManager.AddAssetAutoReleaser(copy, 'prefabs/ui/prefabs$ui$button.prefab')
+                local btn = copy:GetComponent('CustomEnterExsitButton')
+                btn.onEnter:AddListener(function() log[#log + 1] = 'enter' end)
+                btn.onBeginDrag:AddListener(function(e) log[#log + 1] = 'begin ' .. btn.gameObject.name end)
+            end)");
+        Assert.True(Run(() => s["copy"] != null));
+        var copy = (GameObject)s["copy"];
+        ExecuteEvents.Execute(copy, new PointerEventData(null), ExecuteEvents.pointerEnterHandler);
+        ExecuteEvents.Execute(copy, new PointerEventData(null), ExecuteEvents.beginDragHandler);
+        Assert.Equal("enter,begin copy", s.doString("return table.concat(log, ',')"));
+
+        var end = (SLua.LuaTable)s.doString(@"ctx.MapManager:LoadDataBinary(mapPath, function(p) end)
+            local path = ctx.MapManager:GetPath(UnityEngine.Vector3(-1, 0, -1), UnityEngine.Vector3(1, 0, 1), 0)
+            return { path[#path].x, path[#path].y }");
+        Assert.Equal(new object[] { 2.0, 2.0 }, new[] { end[1], end[2] });
+
+        var counts = AssetManager.GetAssetReferenceCountDict();
+        int held = counts["prefabs/ui/prefabs$ui$button.prefab.single"];
+        s.doString("UnityEngine.Object.Destroy(copy)");
+        Assert.Equal(held - 1, counts["prefabs/ui/prefabs$ui$button.prefab.single"]);
+    }
+
+    [Fact]
     public void CdnNotAnsweringShowsTheRetryDialogAndSubmitRetries()
     {
         StartScene();

@@ -4,7 +4,6 @@ using System.Reflection;
 using Game.Logic;
 using SLua;
 using UnityEngine;
-using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
@@ -67,15 +66,6 @@ public class UiTests : IDisposable
     class MeshMask : OutMask
     {
         public VertexHelper Build() { var vh = new VertexHelper(); OnPopulateMesh(vh); return vh; }
-    }
-
-    static int AddListener(IntPtr l)
-    {
-        UnityAction a;
-        LuaObject.checkDelegate(l, 2, out a);
-        ((UnityEvent)LuaObject.checkSelf(l)).AddListener(a);
-        LuaObject.pushValue(l, true);
-        return 1;
     }
 
     [Fact]
@@ -243,9 +233,7 @@ public class UiTests : IDisposable
     {
         using (var s = new LuaState())
         {
-            LuaObject.getTypeTable(s.L, "UnityEngine.Events.UnityEvent");
-            LuaObject.addMember(s.L, AddListener);
-            LuaObject.createTypeMetatable(s.L, null, typeof(UnityEvent));
+            Zenvivio_Lua_UnityEngine_Events_UnityEvent.reg(s.L);
             Zenvivio_Lua_CustomEnterExsitButton.reg(s.L);
             var go = new GameObject("button");
             s["btn"] = go.AddComponent<CustomEnterExsitButton>();

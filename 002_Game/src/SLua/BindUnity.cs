@@ -36,11 +36,19 @@ namespace SLua
 		// twice calls it twice on the same state.
 		Action<System.IntPtr>[] act =  
 		{
+		Zenvivio_Lua_UnityEngine_Object.reg,
+		Zenvivio_Lua_UnityEngine_Component.reg,
+		Zenvivio_Lua_UnityEngine_GameObject.reg,
+		Zenvivio_Lua_UnityEngine_Vector3.reg,
 		Zenvivio_Lua_UnityEngine_UnityEventQueueSystem.reg,
+		Zenvivio_Lua_UnityEngine_Transform.reg,
+		Zenvivio_Lua_UnityEngine_Events_UnityEvent.reg,
+		Zenvivio_Lua_UnityEngine_Vector2.reg,
 		Zenvivio_Lua_UnityEngine_Vector3Int.reg,
 		Zenvivio_Lua_UnityEngine_Collections_Allocator.reg,
 		Zenvivio_Lua_UnityEngine_Collections_NativeSliceExtensions.reg,
 		Zenvivio_Lua_UnityEngine_CharacterInfo.reg,
+		Zenvivio_Lua_UnityEngine_UI_Button.reg,
 		};
 
 			// The array is handed back as is. Its length is fixed by the initializer, so adding or

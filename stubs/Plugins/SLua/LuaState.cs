@@ -410,8 +410,11 @@ return H";
 			p = L.AbsIndex(p);
 			LuaType lt = L.Type(p);
 			if (t == typeof(object)) return toObject(L, p);
-			if (t == typeof(bool)) return L.ToBoolean(p);
-			if (lt <= LuaType.Nil)
+			if (t == typeof(bool))
+			{
+				if (lt == LuaType.Boolean) return L.ToBoolean(p);
+			}
+			else if (lt <= LuaType.Nil)
 			{
 				if (!t.IsValueType) return null;
 			}

@@ -1,5 +1,5 @@
 // Plain stand-in of SLua's small parts: the callback delegate, attributes, LuaDLL, Logger and
-// the string UnityEvent binding.
+// the UnityEvent<T> bindings.
 using System;
 using KLua = KeraLua.Lua;
 
@@ -57,14 +57,15 @@ namespace SLua
 		}
 	}
 
-	public class LuaUnityEvent_string : LuaObject
+	// The UnityEvent<T> members that bound event types chain to, one class per T.
+	public class LuaUnityEvent<T> : LuaObject
 	{
 		[MonoPInvokeCallback(typeof(LuaCSFunction))]
 		static public int AddListener(IntPtr l)
 		{
 			try {
-				var self = (UnityEngine.Events.UnityEvent<string>)checkSelf(l);
-				UnityEngine.Events.UnityAction<string> a1;
+				var self = (UnityEngine.Events.UnityEvent<T>)checkSelf(l);
+				UnityEngine.Events.UnityAction<T> a1;
 				checkDelegate(l, 2, out a1);
 				self.AddListener(a1);
 				pushValue(l, true);
@@ -79,8 +80,8 @@ namespace SLua
 		static public int RemoveListener(IntPtr l)
 		{
 			try {
-				var self = (UnityEngine.Events.UnityEvent<string>)checkSelf(l);
-				UnityEngine.Events.UnityAction<string> a1;
+				var self = (UnityEngine.Events.UnityEvent<T>)checkSelf(l);
+				UnityEngine.Events.UnityAction<T> a1;
 				checkDelegate(l, 2, out a1);
 				self.RemoveListener(a1);
 				pushValue(l, true);
@@ -95,8 +96,8 @@ namespace SLua
 		static public int Invoke(IntPtr l)
 		{
 			try {
-				var self = (UnityEngine.Events.UnityEvent<string>)checkSelf(l);
-				string a1;
+				var self = (UnityEngine.Events.UnityEvent<T>)checkSelf(l);
+				T a1;
 				checkType(l, 2, out a1);
 				self.Invoke(a1);
 				pushValue(l, true);
@@ -107,13 +108,29 @@ namespace SLua
 			}
 		}
 
-		static public void reg(IntPtr l)
+		protected static void reg(IntPtr l, Type self)
 		{
-			getTypeTable(l, "LuaUnityEvent_string");
+			getTypeTable(l, self.Name);
 			addMember(l, AddListener);
 			addMember(l, RemoveListener);
 			addMember(l, Invoke);
-			createTypeMetatable(l, null, typeof(LuaUnityEvent_string));
+			createTypeMetatable(l, null, self);
+		}
+	}
+
+	public class LuaUnityEvent_string : LuaUnityEvent<string>
+	{
+		static public void reg(IntPtr l)
+		{
+			reg(l, typeof(LuaUnityEvent_string));
+		}
+	}
+
+	public class LuaUnityEvent_PointerEventData : LuaUnityEvent<UnityEngine.EventSystems.PointerEventData>
+	{
+		static public void reg(IntPtr l)
+		{
+			reg(l, typeof(LuaUnityEvent_PointerEventData));
 		}
 	}
 }
