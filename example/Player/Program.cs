@@ -39,7 +39,7 @@ public static class Program
         FileServer cdn = Array.IndexOf(args, "--no-cdn") >= 0 ? null : new FileServer(CdnPort, Path.Combine(Here(), "cdn"));
 
         new GameObject("CanvasContainer");
-        new GameObject("UICamera").AddComponent<Camera>();
+        new GameObject("UICamera").AddComponent<Camera>().orthographic = true;
         new GameObject("EventSystem").AddComponent<EventSystem>();
         new GameObject("Directional light").AddComponent<Light>();
         var main = new GameObject("Main Camera");

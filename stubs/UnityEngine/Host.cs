@@ -54,11 +54,35 @@ namespace UnityEngine
             }
             foreach (var c in coroutines.ToArray())
                 if (!(c.owner == null) && c.owner.gameObject.activeInHierarchy && c.Ready()) c.Step();
+            foreach (var b in behaviours.ToArray())
+            {
+                var g = b as UI.Graphic;
+                if (g != null && g.enabledSent && g.verticesDirty) g.Rebuild();
+            }
+            foreach (var go in objects.ToArray())
+            {
+                var cam = go.GetComponent<Camera>();
+                if (cam != null && cam.enabled && go.activeInHierarchy) RenderImage(go);
+            }
             Time.unscaledDeltaTime = deltaTime;
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             Time.realtimeSinceStartup += deltaTime;
             Time.frameCount++;
+        }
+
+        // The camera's image effects in component order, each one's destination the next one's source.
+        static void RenderImage(GameObject go)
+        {
+            var src = RenderTexture.GetTemporary(Screen.width, Screen.height);
+            foreach (var c in go.components.ToArray())
+            {
+                var b = c as MonoBehaviour;
+                if (b == null || !b.enabledSent || Find(b.GetType(), "OnRenderImage", 2) == null) continue;
+                var dst = RenderTexture.GetTemporary(Screen.width, Screen.height);
+                Send(b, "OnRenderImage", src, dst);
+                src = dst;
+            }
         }
 
         static void ForEach(string message)
@@ -108,20 +132,25 @@ namespace UnityEngine
         internal static object Send(object target, string name, params object[] args)
         {
             if (args == null) args = new object[] { null };
-            var type = target.GetType();
-            var key = type.FullName + ":" + name + ":" + args.Length;
+            var m = Find(target.GetType(), name, args.Length);
+            if (m == null) return null;
+            try { return m.Invoke(target, m.GetParameters().Length == args.Length ? args : new object[0]); }
+            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return null; }
+        }
+
+        static MethodInfo Find(Type type, string name, int count)
+        {
+            var key = type.FullName + ":" + name + ":" + count;
             MethodInfo m;
             lock (methods)
                 if (!methods.TryGetValue(key, out m))
                 {
                     for (var t = type; t != null && m == null; t = t.BaseType)
                         foreach (var mi in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                            if (mi.Name == name && mi.GetParameters().Length <= args.Length) { m = mi; if (mi.GetParameters().Length == args.Length) break; }
+                            if (mi.Name == name && mi.GetParameters().Length <= count) { m = mi; if (mi.GetParameters().Length == count) break; }
                     methods[key] = m;
                 }
-            if (m == null) return null;
-            try { return m.Invoke(target, m.GetParameters().Length == args.Length ? args : new object[0]); }
-            catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return null; }
+            return m;
         }
     }
 }

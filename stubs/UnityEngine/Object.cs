@@ -95,10 +95,11 @@ namespace UnityEngine
         internal static void CopyFields(object src, object dst, Type type, Dictionary<Object, Object> map)
         {
             foreach (var f in SerializedFields(type))
-                f.SetValue(dst, CopyValue(f.GetValue(src), map));
+                f.SetValue(dst, CopyValue(f.GetValue(src), f.FieldType, map));
         }
 
-        static object CopyValue(object v, Dictionary<Object, Object> map)
+        // A subclass held where a [Serializable] class is declared (a clip in a track's list) is copied as its own type.
+        static object CopyValue(object v, Type declared, Dictionary<Object, Object> map)
         {
             if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().IsEnum) return v;
             var o = v as Object;
@@ -108,16 +109,16 @@ namespace UnityEngine
             if (arr != null)
             {
                 var a = Array.CreateInstance(type.GetElementType(), arr.Length);
-                for (int i = 0; i < arr.Length; i++) a.SetValue(CopyValue(arr.GetValue(i), map), i);
+                for (int i = 0; i < arr.Length; i++) a.SetValue(CopyValue(arr.GetValue(i), type.GetElementType(), map), i);
                 return a;
             }
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
                 var l = (IList)Activator.CreateInstance(type);
-                foreach (var e in (IList)v) l.Add(CopyValue(e, map));
+                foreach (var e in (IList)v) l.Add(CopyValue(e, type.GetGenericArguments()[0], map));
                 return l;
             }
-            if (IsSerializableClass(type))
+            if (IsSerializableClass(type) || declared.Assembly != typeof(object).Assembly && IsSerializableClass(declared))
             {
                 var c = Activator.CreateInstance(type);
                 CopyFields(v, c, type, map);

@@ -18,6 +18,7 @@ namespace Slate
         public string UID = Guid.NewGuid().ToString();
     }
 
+    [Serializable]
     public class DirectorActionClip
     {
         public float startTime;
@@ -30,12 +31,14 @@ namespace Slate
         internal void Reverse() { entered = false; OnReverse(); }
     }
 
+    [Serializable]
     public class CutsceneTrack
     {
         public string name;
         public List<DirectorActionClip> clips = new List<DirectorActionClip>();
     }
 
+    [Serializable]
     public class CutsceneGroup
     {
         public string name;

@@ -21,6 +21,18 @@ namespace UnityEngine.UI
 		public bool verticesDirty { get; private set; }
 		public virtual void SetVerticesDirty() { verticesDirty = true; }
 
+		// The frame's rebuild of dirty vertices: the mesh is kept, nothing is drawn.
+		public VertexHelper lastMesh { get; private set; }
+		internal void Rebuild()
+		{
+			var vh = new VertexHelper();
+			OnPopulateMesh(vh);
+			foreach (var m in gameObject.GetComponents<IMeshModifier>())
+				if (!(m is Behaviour) || ((Behaviour)m).enabled) m.ModifyMesh(vh);
+			lastMesh = vh;
+			verticesDirty = false;
+		}
+
 		protected virtual void OnPopulateMesh(VertexHelper vh)
 		{
 			Rect r = rectTransform != null ? rectTransform.rect : new Rect();
