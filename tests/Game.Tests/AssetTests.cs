@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
-using System.Threading;
 using Game.Asset;
 using Game.Logic;
 using UnityEngine;
 using Xunit;
+using static Bundles;
 using static Reflect;
 
 [Collection("Engine")]
@@ -24,85 +22,13 @@ public class AssetTests : IDisposable
     public AssetTests()
     {
         Host.Reset();
-        Host.streamingAssetsPath = Pkg;
-        Host.dataPath = dir + "/app";
-        Host.resourcesPath = dir + "/resources";
-        foreach (var t in new[] { typeof(AssetPool), typeof(LoadingEntryManager) })
-            foreach (var f in t.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
-            {
-                var clear = f.GetValue(null).GetType().GetMethod("Clear", Type.EmptyTypes);
-                if (clear != null) clear.Invoke(f.GetValue(null), null); else f.SetValue(null, 0f);
-            }
-        SetField(typeof(AssetManager), null, "instance", null);
-        SetField(typeof(CSSubpackageManager), null, "instance", null);
-        SetField(typeof(SubpackExtFileManager), null, "Instance", null);
-        SetField(typeof(GameContext), Ctx, "localResPath", Res);
-        SetField(typeof(GameContext), Ctx, "patchPath", Patch);
-        SetField(typeof(GameContext), Ctx, "newestAssetVersionReader", null);
-        AssetManager.LocalAssetDict.Clear();
-        AssetManager.LocalResPath = Res;
-        AssetManager.ChangeDeleteAssetInterval(0);
-        AssetManager.GetInstance();
+        ResetAssets(dir);
     }
 
     public void Dispose()
     {
         Host.Reset();
         Directory.Delete(dir, true);
-    }
-
-    static void Write(string file, string text)
-    {
-        Directory.CreateDirectory(Path.GetDirectoryName(file));
-        File.WriteAllText(file, text);
-    }
-
-    static void Bundle(string root, string physicalPath, params string[] objects)
-    {
-        Write(root + "/" + physicalPath, "{\"objects\":[" + string.Join(",", objects) + "]}");
-    }
-
-    static string Go(string name, string components = "")
-    {
-        return "{\"type\":\"GameObject\",\"name\":\"" + name + "\",\"components\":[" + components + "]}";
-    }
-
-    static string Obj(string type, string name)
-    {
-        return "{\"type\":\"" + type + "\",\"name\":\"" + name + "\"}";
-    }
-
-    // Each entry is "path=physical1,physical2".
-    static string RecordJson(params string[] entries)
-    {
-        var list = entries.Select(e => e.Split('=')).Select(p => "{\"path\":\"" + p[0] + "\",\"physicalPaths\":[\"" + string.Join("\",\"", p[1].Split(',')) + "\"]}");
-        return "{\"type\":\"Game.Asset.AssetRecordScriptableObject\",\"name\":\"_resources\",\"fields\":{\"dependencyEntries\":[" + string.Join(",", list) + "]}}";
-    }
-
-    static void Record(params string[] entries)
-    {
-        var bundle = AssetBundle.LoadFromMemory(Encoding.UTF8.GetBytes("{\"objects\":[" + RecordJson(entries) + "]}"));
-        AssetRecord.Initialize((AssetRecordScriptableObject)bundle.mainAsset);
-    }
-
-    // WWW completes on a background task, so frames are spaced out a little.
-    static void Run(Func<bool> done)
-    {
-        for (int i = 0; i < 3000 && !done(); i++)
-        {
-            Host.Frame();
-            Thread.Sleep(1);
-        }
-        Assert.True(done());
-    }
-
-    static UnityEngine.Object Get(string path, int holdTime = 0)
-    {
-        UnityEngine.Object got = null;
-        bool called = false;
-        AssetManager.GetObject(path, holdTime, o => { got = o; called = true; });
-        Run(() => called);
-        return got;
     }
 
     [Theory]

@@ -5,6 +5,7 @@ using Slate;
 using Slate.ActionClips;
 using UnityEngine;
 using Xunit;
+using static Bundles;
 
 [Collection("Engine")]
 public class CutsceneTests : IDisposable
@@ -103,6 +104,22 @@ public class CutsceneTests : IDisposable
         Assert.False(on.enabled || off.enabled);
         cutscene.Rewind();
         Assert.True(on.enabled && !off.enabled);
+    }
+
+    [Fact]
+    public void PrefabsPlayOnStartPlaysTheCutsceneItRefersToWithTheTracksClip()
+    {
+        string clip = "{\"type\":\"Slate.ActionClips.DirectorDisableComponents\",\"startTime\":0.1,\"targetObjects\":[{\"ref\":\"target\"}]}";
+        var go = Prefab("intro", "{\"type\":\"GameObject\",\"name\":\"intro\",\"components\":[{\"type\":\"Slate.PlayCutsceneOnStart\",\"fields\":{\"cutscene\":{\"ref\":\"cs\"}}}],\"children\":["
+            + Go("cs", "{\"type\":\"Slate.Cutscene\",\"fields\":{\"length\":0.3,\"groups\":[{\"tracks\":[{\"clips\":[" + clip + "]}]}]}}") + "," + Go("target", "{\"type\":\"CutsceneTests+Target\"}") + "]}");
+        var start = go.GetComponent<PlayCutsceneOnStart>();
+        bool finished = false;
+        start.onFinish.AddListener(() => finished = true);
+
+        Assert.Same(go.transform.Find("cs").GetComponent<Cutscene>(), start.cutscene);
+        Assert.IsType<DirectorDisableComponents>(start.cutscene.directables[0]);
+        Assert.True(Host.RunUntil(() => finished, 30));
+        Assert.False(go.transform.Find("target").GetComponent<Target>().enabled);
     }
 
     [Fact]

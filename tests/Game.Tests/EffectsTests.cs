@@ -9,6 +9,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using Xunit;
+using static Bundles;
 
 [Collection("Engine")]
 public class EffectsTests : IDisposable
@@ -120,23 +121,22 @@ public class EffectsTests : IDisposable
     }
 
     [Fact]
-    public void FogEffectHandsClipToWorldMatrixAndBlitsThroughItsMaterial()
+    public void FogCameraFromAPrefabBlitsThroughItsFogMaterialOnAFrame()
     {
-        var go = new GameObject("cam");
+        var go = Prefab("fogcam", Go("cam", "{\"type\":\"Camera\"},{\"type\":\"DynamicFogEffect\",\"fields\":{\"fogMat\":{\"ref\":\"fog\"},\"currentCamera\":{\"ref\":\"cam\"}}}"),
+            "{\"type\":\"Material\",\"name\":\"fog\",\"shader\":\"Fx/Fog\"}");
         go.transform.position = new Vector3(1f, 2f, 3f);
-        var fog = go.AddComponent<DynamicFogEffect>();
-        RenderTexture src = new RenderTexture(4, 4, 0), dst = new RenderTexture(4, 4, 0);
-        Render(fog, src, dst);
-        Assert.Null(Graphics.lastBlitMaterial);
+        var fog = go.GetComponent<DynamicFogEffect>();
+        Host.Frame();
 
-        fog.currentCamera = go.AddComponent<Camera>();
-        fog.fogMat = new Material(Shader.Find("Fx/Fog"));
-        Render(fog, src, dst);
-
+        Assert.Same(go.GetComponent<Camera>(), fog.currentCamera);
+        Assert.Same(fog.fogMat, Graphics.lastBlitMaterial);
+        Assert.Equal(Screen.width, Graphics.lastBlitDest.width);
         Vector4 nearCenter = fog.fogMat.GetMatrix("_ClipToWorld") * new Vector4(0f, 0f, -1f, 1f);
         AssertNear(new Vector3(1f, 2f, 3.3f), (Vector3)(nearCenter / nearCenter.w));
-        Assert.Same(fog.fogMat, Graphics.lastBlitMaterial);
-        Assert.Same(dst, Graphics.lastBlitDest);
+        fog.fogMat = null;
+        Host.Frame();
+        Assert.Null(Graphics.lastBlitMaterial);
     }
 
     [Fact]

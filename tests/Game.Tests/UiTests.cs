@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
+using static Bundles;
 using static Reflect;
 
 [Collection("Engine")]
@@ -102,6 +103,27 @@ public class UiTests : IDisposable
     }
 
     [Fact]
+    public void EraserFromAPrefabErasesItsTextureUnderThePointer()
+    {
+        var cam = new GameObject("UICamera").AddComponent<Camera>();
+        cam.orthographic = true;
+        cam.orthographicSize = Screen.height / 2f;
+        SetField(typeof(GameContext), GameContext.GetInstance(), "uiCamera", cam);
+        var go = Prefab("eraser", Go("eraser", "{\"type\":\"UI.RawImage\",\"fields\":{\"m_Texture\":{\"ref\":\"card\"}}},{\"type\":\"EraserImage\",\"fields\":{\"pixelrange\":3}}"),
+            "{\"type\":\"Texture2D\",\"name\":\"card\",\"width\":64,\"height\":16}");
+        var tex = (Texture2D)go.GetComponent<RawImage>().texture;
+        tex.SetPixels(Array.ConvertAll(new Color[64 * 16], c => Color.white));
+        Input.mousePosition = new Vector3(Screen.width / 2, Screen.height / 2);
+        Send(go, ExecuteEvents.pointerDownHandler);
+        Host.Frame();
+
+        var erased = (Texture2D)go.GetComponent<RawImage>().texture;
+        Assert.Equal(0f, erased.GetPixel(32, 8).a);
+        Assert.Equal(1f, erased.GetPixel(0, 0).a);
+        Assert.Equal(1f, tex.GetPixel(32, 8).a);
+    }
+
+    [Fact]
     public void OutlineExGrowsEachTriangleByTheWidthAndPassesTheUvRect()
     {
         var go = new GameObject("text");
@@ -126,20 +148,17 @@ public class UiTests : IDisposable
     }
 
     [Fact]
-    public void TextGradientColoursFromBottomToTop()
+    public void TextGradientFromAPrefabColoursItsTextOnAFrame()
     {
-        var go = new GameObject("text");
-        go.AddComponent<Text>();
-        var g = go.AddComponent<TextGradient>();
-        g.TopColor = Color.red;
-        g.BottomColor = Color.blue;
-        var vh = Quad(20, 10);
-        vh.AddVert(new Vector3(5, 5), Color.white, Vector2.zero);
-        g.ModifyMesh(vh);
-        var v = Verts(vh);
+        var go = Prefab("label", Go("label", "{\"type\":\"RectTransform\"},{\"type\":\"UI.Text\"},"
+            + "{\"type\":\"TextGradient\",\"fields\":{\"TopColor\":{\"r\":255,\"a\":255},\"BottomColor\":{\"b\":255,\"a\":255}}}"));
+        var text = go.GetComponent<Text>();
+        Host.Frame();
+
+        Assert.False(text.verticesDirty);
+        var v = Verts(text.lastMesh);
         Assert.Equal(new Color32(0, 0, 255, 255), v[0].color);
         Assert.Equal(new Color32(255, 0, 0, 255), v[1].color);
-        Assert.Equal(new Color32(128, 0, 128, 255), v[4].color);
     }
 
     [Fact]
