@@ -148,6 +148,23 @@ public class UiTests : IDisposable
     }
 
     [Fact]
+    public void TextGradientColoursFromBottomToTop()
+    {
+        var go = new GameObject("text");
+        go.AddComponent<Text>();
+        var g = go.AddComponent<TextGradient>();
+        g.TopColor = Color.red;
+        g.BottomColor = Color.blue;
+        var vh = Quad(20, 10);
+        vh.AddVert(new Vector3(5, 5), Color.white, Vector2.zero);
+        g.ModifyMesh(vh);
+        var v = Verts(vh);
+        Assert.Equal(new Color32(0, 0, 255, 255), v[0].color);
+        Assert.Equal(new Color32(255, 0, 0, 255), v[1].color);
+        Assert.Equal(new Color32(128, 0, 128, 255), v[4].color);
+    }
+
+    [Fact]
     public void TextGradientFromAPrefabColoursItsTextOnAFrame()
     {
         var go = Prefab("label", Go("label", "{\"type\":\"RectTransform\"},{\"type\":\"UI.Text\"},"
@@ -156,9 +173,7 @@ public class UiTests : IDisposable
         Host.Frame();
 
         Assert.False(text.verticesDirty);
-        var v = Verts(text.lastMesh);
-        Assert.Equal(new Color32(0, 0, 255, 255), v[0].color);
-        Assert.Equal(new Color32(255, 0, 0, 255), v[1].color);
+        Assert.Equal(new Color32(255, 0, 0, 255), Verts(text.lastMesh)[1].color);
     }
 
     [Fact]
