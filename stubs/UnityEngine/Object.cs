@@ -76,14 +76,21 @@ namespace UnityEngine
             return dst;
         }
 
-        // The fields Unity serializes: public or [SerializeField], not [NonSerialized], readonly or delegates.
+        // The fields Unity serializes: public or [SerializeField], not [NonSerialized], readonly or delegates, and not
+        // of a plain class outside the engine (one not [Serializable], such as an event class): a copy keeps its own.
         internal static IEnumerable<FieldInfo> SerializedFields(Type type)
         {
             for (var t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(Component) && t != typeof(Object) && t != typeof(object); t = t.BaseType)
                 foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     if (!f.IsInitOnly && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && !f.IsDefined(typeof(NonSerializedAttribute), false)
-                        && !typeof(Delegate).IsAssignableFrom(f.FieldType))
+                        && !typeof(Delegate).IsAssignableFrom(f.FieldType) && !IsPlainClass(f.FieldType))
                         yield return f;
+        }
+
+        static bool IsPlainClass(Type type)
+        {
+            return type.IsClass && !type.IsArray && type.Assembly != typeof(object).Assembly && type.Assembly != typeof(Object).Assembly
+                && !typeof(Object).IsAssignableFrom(type) && !type.IsDefined(typeof(SerializableAttribute), false);
         }
 
         // A [Serializable] class that the serializer makes with its parameterless constructor.

@@ -123,6 +123,20 @@ public class CutsceneTests : IDisposable
     }
 
     [Fact]
+    public void PlayCutsceneOnTriggerPlaysOnlyForABundleBodyWithItsTag()
+    {
+        var bodies = Prefab("bodies", "{\"type\":\"GameObject\",\"name\":\"bodies\",\"children\":[" + Go("stranger", "{\"type\":\"BoxCollider\"}")
+            + ",{\"type\":\"GameObject\",\"name\":\"player\",\"tag\":\"Player\",\"components\":[{\"type\":\"BoxCollider\"}]}]}");
+        var trigger = PlayCutsceneOnTrigger.Create();
+        var cutscene = trigger.GetComponent<PlayCutsceneOnTrigger>().cutscene = NewCutscene(1);
+
+        trigger.SendMessage("OnTriggerEnter", bodies.transform.Find("stranger").GetComponent<Collider>());
+        Assert.False(cutscene.isActive);
+        trigger.SendMessage("OnTriggerEnter", bodies.transform.Find("player").GetComponent<Collider>());
+        Assert.True(cutscene.isActive);
+    }
+
+    [Fact]
     public void AnimationControllerPlayReachesLuaListener()
     {
         var controller = new GameObject("actor").AddComponent<CutSceneAnimationController>();

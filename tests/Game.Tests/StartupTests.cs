@@ -112,12 +112,15 @@ public class StartupTests : IDisposable
                 local btn = copy:GetComponent('CustomEnterExsitButton')
                 btn.onEnter:AddListener(function() log[#log + 1] = 'enter' end)
                 btn.onBeginDrag:AddListener(function(e) log[#log + 1] = 'begin ' .. btn.gameObject.name end)
+                copy2 = Game.Logic.Utils.Instantiate('copy2', prefab, ctx.CanvasContainer, false)
+                copy2:GetComponent('CustomEnterExsitButton').onEnter:AddListener(function() log[#log + 1] = 'enter2' end)
             end)");
         Assert.True(Run(() => s["copy"] != null));
         var copy = (GameObject)s["copy"];
         ExecuteEvents.Execute(copy, new PointerEventData(null), ExecuteEvents.pointerEnterHandler);
         ExecuteEvents.Execute(copy, new PointerEventData(null), ExecuteEvents.beginDragHandler);
-        Assert.Equal("enter,begin copy", s.doString("return table.concat(log, ',')"));
+        ExecuteEvents.Execute((GameObject)s["copy2"], new PointerEventData(null), ExecuteEvents.pointerEnterHandler);
+        Assert.Equal("enter,begin copy,enter2", s.doString("return table.concat(log, ',')"));
 
         var end = (SLua.LuaTable)s.doString(@"ctx.MapManager:LoadDataBinary(mapPath, function(p) end)
             local path = ctx.MapManager:GetPath(UnityEngine.Vector3(-1, 0, -1), UnityEngine.Vector3(1, 0, 1), 0)
