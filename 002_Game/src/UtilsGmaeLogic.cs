@@ -11,8 +11,8 @@ public class UtilsGmaeLogic {
 
     public static void GetPosition(Transform ts, ref float x, ref float y, ref float z)
     {
-        // Unity's Equals treats a destroyed object as null, so a destroyed transform yields zeros.
-        if (!ts.Equals(null))
+        // Unity's != treats a destroyed object as null, so a nil or destroyed transform yields zeros.
+        if (ts != null)
         {
             x = ts.position.x;
             y = ts.position.y;
@@ -25,7 +25,7 @@ public class UtilsGmaeLogic {
 
     public static void SetPosition(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.position = new Vector3(x, y, z);
         }
@@ -33,7 +33,7 @@ public class UtilsGmaeLogic {
 
     public static void GetAPosition(RectTransform ts, ref float x, ref float y, ref float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             x = ts.anchoredPosition3D.x;
             y = ts.anchoredPosition3D.y;
@@ -46,7 +46,7 @@ public class UtilsGmaeLogic {
 
     public static void SetAPosition(RectTransform ts, float x, float y, float z = 0)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.anchoredPosition3D = new Vector3(x, y, z);
         }
@@ -54,7 +54,7 @@ public class UtilsGmaeLogic {
 
     public static void GetLocalPosition(Transform ts, ref float x, ref float y, ref float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             x = ts.localPosition.x;
             y = ts.localPosition.y;
@@ -68,7 +68,7 @@ public class UtilsGmaeLogic {
 
     public static void SetLocalPosition(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.localPosition = new Vector3(x, y, z);
         }
@@ -78,7 +78,7 @@ public class UtilsGmaeLogic {
     public static void GetLocalScale(Transform ts, ref float x, ref float y, ref float z)
     {
 
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             x = ts.localScale.x;
             y = ts.localScale.y;
@@ -91,7 +91,7 @@ public class UtilsGmaeLogic {
 
     public static void SetLocalScale(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.localScale = new Vector3(x, y, z);
         }
@@ -100,7 +100,7 @@ public class UtilsGmaeLogic {
     public static void GetRotationAngel(Transform ts, ref float x, ref float y, ref float z)
     {
 
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             // Angles read back in the 0–360 range, so -30 set on x reads back as 330.
             x = ts.rotation.eulerAngles.x;
@@ -113,7 +113,7 @@ public class UtilsGmaeLogic {
     }
     public static void SetRotationAngel(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.rotation = Quaternion.Euler(new Vector3(x, y, z));
         }
@@ -123,7 +123,7 @@ public class UtilsGmaeLogic {
     public static void GetLocalRotationAngel(Transform ts, ref float x, ref float y, ref float z)
     {
 
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             x = ts.localRotation.eulerAngles.x;
             y = ts.localRotation.eulerAngles.y;
@@ -135,7 +135,7 @@ public class UtilsGmaeLogic {
     }
     public static void SetLocalRotationAngel(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.localRotation = Quaternion.Euler(new Vector3(x, y, z));
         }
@@ -146,7 +146,7 @@ public class UtilsGmaeLogic {
     /// </summary>
     public static void SetRotate(Transform ts, float x, float y, float z)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.Rotate(new Vector3(x, y, z));
         }
@@ -157,7 +157,7 @@ public class UtilsGmaeLogic {
     /// </summary>
     public static void CharacterMove(CharacterController cc, float x, float y, float z)
     {
-        if (!cc.Equals(null))
+        if (cc != null)
         {
             cc.Move(new Vector3(x, y, z));
         }
@@ -168,7 +168,7 @@ public class UtilsGmaeLogic {
     /// </summary>
     public static void SetTranslate(Transform ts, float x, float y, float z, Space space = Space.World)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.Translate(new Vector3(x, y, z),space);
         }
@@ -189,7 +189,7 @@ public class UtilsGmaeLogic {
 
     public static void GetImgColor(Image img, ref float r, ref float g, ref float b, ref float a)
     {
-        if (!img.Equals(null))
+        if (img != null)
         {
             r = img.color.r;
             g = img.color.g;
@@ -206,7 +206,7 @@ public class UtilsGmaeLogic {
     /// </summary>
     public static void SetImgColor(Image img, ref float r, ref float g, ref float b, ref float a)
     {
-        if (!img.Equals(null))
+        if (img != null)
         {
             img.color = new Color(r, g, b, a);
         }
@@ -214,7 +214,7 @@ public class UtilsGmaeLogic {
 
     public static void GetTextColor(Text txt, ref float r, ref float g, ref float b, ref float a)
     {
-        if (!txt.Equals(null))
+        if (txt != null)
         {
             r = txt.color.r;
             g = txt.color.g;
@@ -228,7 +228,7 @@ public class UtilsGmaeLogic {
     }
     public static void SetTextColor(Text txt, ref float r, ref float g, ref float b, ref float a)
     {
-        if (!txt.Equals(null))
+        if (txt != null)
         {
             txt.color = new Color(r, g, b, a);
         }
@@ -251,7 +251,7 @@ public class UtilsGmaeLogic {
     /// </summary>
     public static void GetSizeDelta(RectTransform ts, ref float w, ref float h)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             w = ts.sizeDelta.x;
             h = ts.sizeDelta.y;
@@ -264,7 +264,7 @@ public class UtilsGmaeLogic {
 
     public static void SetSizeDelta(RectTransform ts, float w,float h)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             ts.sizeDelta = new Vector2(w, h);
         }
@@ -273,7 +273,7 @@ public class UtilsGmaeLogic {
     public static void GetSizeDelta(Transform ts, ref float w, ref float h)
     {
 
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             // ts must carry a RectTransform.
             var rt = ts.GetComponent<RectTransform>();
@@ -287,7 +287,7 @@ public class UtilsGmaeLogic {
 
     public static void SetSizeDelta(Transform ts, float w, float h)
     {
-        if (!ts.Equals(null))
+        if (ts != null)
         {
             var rt = ts.GetComponent<RectTransform>();
             rt.sizeDelta = new Vector2(w, h);

@@ -32,10 +32,6 @@ public static class Program
         Host.temporaryCachePath = Path.Combine(work, "cache");
         Host.resourcesPath = Path.Combine(work, "resources");
         Host.streamingAssetsPath = Path.Combine(repo, "002_Game/StreamingAssets");
-        Host.android["GetKKKChanleId"] = "11510";
-        Host.android["GetGameName"] = "zenvivio";
-        Host.android["GetGameLogo"] = "fssj";
-        Host.android["GetPlatformChanleId"] = "0";
         FileServer cdn = Array.IndexOf(args, "--no-cdn") >= 0 ? null : new FileServer(CdnPort, Path.Combine(Here(), "cdn"));
 
         new GameObject("CanvasContainer");

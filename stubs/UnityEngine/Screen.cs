@@ -23,6 +23,7 @@ namespace UnityEngine
     public static class SystemInfo
     {
         public static int systemMemorySize { get { return Host.systemMemorySize; } }
+        public static string operatingSystem { get { return System.Runtime.InteropServices.RuntimeInformation.OSDescription; } }
     }
 
     public static class QualitySettings

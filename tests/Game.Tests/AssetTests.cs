@@ -45,9 +45,10 @@ public class AssetTests : IDisposable
             AssetManager.AddLocalAsset("dep/tex.single");
             AssetManager.AddLocalAsset("ui/panel.prefab.single");
         }
-        bool recordDone = false;
-        AssetManager.GetAssetRecord(AssetManager.ASSET_RECORD_NAME, () => recordDone = true);
-        Run(() => recordDone);
+        int recordsDone = 0;
+        AssetManager.GetAssetRecord(AssetManager.ASSET_RECORD_NAME, () => recordsDone++);
+        AssetManager.GetAssetRecord(AssetManager.ASSET_RECORD_NAME, () => recordsDone++);
+        Run(() => recordsDone == 2);
 
         UnityEngine.Object got = null;
         AssetManager.GetGameObject("ui$panel.prefab", 0, o => got = o);
@@ -202,13 +203,13 @@ public class AssetTests : IDisposable
     {
         var ms = new MemoryStream();
         var bw = new BinaryWriter(ms);
-        bw.Write(1);
-        foreach (var s in new[] { "sub.single", "10", "1", "201901010000", "md5" }) bw.Write(s);
+        bw.Write(2);
+        foreach (var s in new[] { "sub.single", "10", "1", "201901010000", "md5", "gone.single", "10", "1", "201901010000", "md5" }) bw.Write(s);
         byte[] raw = ms.ToArray(), lz = new byte[raw.Length + 64];
         Array.Resize(ref lz, K4os.Compression.LZ4.LZ4Codec.Encode(raw, 0, raw.Length, lz, 0, lz.Length));
         Directory.CreateDirectory(Host.resourcesPath);
         File.WriteAllBytes(Host.resourcesPath + "/subpackage.bytes", lz);
-        Record("sub=sub.single");
+        Record("sub=sub.single", "gone=gone.single");
         Bundle(Patch + "/201901010000", "sub.single", Go("sub"));
         bool inited = false;
         CSSubpackageManager.GetInstance().Init(() => inited = true);
@@ -219,5 +220,23 @@ public class AssetTests : IDisposable
         SetField(typeof(SubpackExtFileManager), null, "Instance", null);
         Assert.True(AssetManager.ExistLocalAsset("sub.single"));
         Assert.False(AssetManager.ExistLocalAsset("other.single"));
+
+        // A path asked for again while its download retries is not fetched a second time.
+        SetField(typeof(GameContext), Ctx, "cdnPath", "http://127.0.0.1:1");
+        SetField(typeof(GameContext), Ctx, "theOneCdnPath", "http://127.0.0.1:1");
+        var log = Host.log;
+        int failed = 0;
+        Host.log = (t, m) => { if (m.StartsWith("[ERROR]Asset load failed1")) failed++; };
+        try
+        {
+            Run(() =>
+            {
+                if (!AssetManager.PoolHasAssetByPhysicalPath("gone.single")) AssetManager.GetObject("gone", 0, o => { });
+                return AssetManager.PoolHasAssetByPhysicalPath("gone.single");
+            });
+            for (int i = 0; i < 100; i++) { Host.Frame(); System.Threading.Thread.Sleep(1); }
+        }
+        finally { Host.log = log; }
+        Assert.Equal(1, failed);
     }
 }

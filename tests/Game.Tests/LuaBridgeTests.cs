@@ -109,19 +109,20 @@ public class LuaBridgeTests : IDisposable
     }
 
     [Fact]
-    public void NormalJsonMapsArraysObjectsBoolsAndIntegers()
+    public void NormalJsonMapsArraysObjectsBoolsAndNumbers()
     {
         var r = (LuaTable)s.doString(@"
-            local t = Game.Logic.NormalJson('{""a"":[""x"",2,true,{""b"":1}],""c"":false,""d"":1.5}').table
-            return { t.a[1], t.a[2], t.a[3], t.a[4].b, t.c, t.d, #t.a, Game.Logic.NormalJson(' ').table }");
+            local t = Game.Logic.NormalJson('{""a"":[""x"",2,true,{""b"":1},null,1099511627776],""c"":false,""d"":1.5,""e"":null}').table
+            return { t.a[1], t.a[2], t.a[3], t.a[4].b, t.c, t.d, t.a[6], t.a[5] == nil and t.e == nil, Game.Logic.NormalJson(' ').table }");
         Assert.Equal("x", r[1]);
         Assert.Equal("2", r[2]);
         Assert.Equal(true, r[3]);
         Assert.Equal("1", r[4]);
         Assert.Equal(false, r[5]);
-        Assert.Null(r[6]);
-        Assert.Equal(4.0, r[7]);
-        Assert.Null(r[8]);
+        Assert.Equal("1.5", r[6]);
+        Assert.Equal("1099511627776", r[7]);
+        Assert.Equal(true, r[8]);
+        Assert.Null(r[9]);
     }
 
     [Fact]
@@ -157,6 +158,8 @@ public class LuaBridgeTests : IDisposable
         Assert.Equal("1 2 3", s.doString(get));
         UnityEngine.Object.Destroy(go);
         Assert.Equal("0 0 0", s.doString(get));
+        s["t"] = null;
+        Assert.Equal("0 0 0", s.doString("UtilsGmaeLogic.SetPosition(t, 1, 1, 1) " + get));
     }
 
     [Fact]

@@ -138,21 +138,26 @@ public class NetworkTests : IDisposable
     public void ServerListQueryCarriesTheDateAndItsSign()
     {
         var requests = new List<string>();
-        int port = FreePort();
-        string got = null;
+        int port = FreePort(), port2 = FreePort();
+        string got = null, got2 = null;
         using (Listen(port, "servers", requests))
+        using (Listen(port2, "other", new List<string>()))
         {
-            new HttpClient().GetServerList("http://127.0.0.1:" + port + "/list", "ch1", "acc", "ext", s => got = s, e => got = "fail:" + e);
-            Assert.True(Run(() => got != null));
+            var client = new HttpClient();
+            client.GetServerList("http://127.0.0.1:" + port + "/list", "ch1", "a c&d", "x=y", s => got = s, e => got = "fail:" + e);
+            // A second request on the same client before the first answers.
+            client.SendRequest("http://127.0.0.1:" + port2 + "/other", s => got2 = s, e => got2 = "fail:" + e);
+            Assert.True(Run(() => got != null && got2 != null));
         }
         Assert.Equal("servers", got);
+        Assert.Equal("other", got2);
         var q = HttpUtility.ParseQueryString(new Uri("http://h" + requests[0]).Query);
         Assert.InRange(int.Parse(q["random"]), 0, 999);
         // date_time is the clock's time in seconds.
         Assert.InRange(int.Parse(q["date_time"]) - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -5, 0);
-        byte[] md5 = MD5.HashData(Encoding.UTF8.GetBytes("ch1" + q["date_time"] + "acc" + "SIGN_SALT_PLACEHOLDER"));
+        byte[] md5 = MD5.HashData(Encoding.UTF8.GetBytes("ch1" + q["date_time"] + "a c&d" + "SIGN_SALT_PLACEHOLDER"));
         Assert.Equal(Convert.ToHexString(md5).ToLower(), q["sign"]);
-        Assert.Equal(new[] { "ch1", "acc", "ext" }, new[] { q["channelId"], q["account"], q["ext"] });
+        Assert.Equal(new[] { "ch1", "a c&d", "x=y" }, new[] { q["channelId"], q["account"], q["ext"] });
     }
 
     [Fact]

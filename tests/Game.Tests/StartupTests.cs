@@ -40,7 +40,6 @@ public class StartupTests : IDisposable
         Host.temporaryCachePath = Host.dataPath = dir + "/data";
         Host.resourcesPath = dir + "/resources";
         Host.streamingAssetsPath = Repo + "/002_Game/StreamingAssets";
-        Host.android["GetPlatformChanleId"] = "0";
     }
 
     public void Dispose()
@@ -146,6 +145,21 @@ public class StartupTests : IDisposable
             Assert.Null(GameObject.Find("AlertWindow"));
             Assert.True(Run(() => Host.loadedScene == "Main"));
         }
+    }
+
+    [Fact]
+    public void LoadingPageCompletesWhenItsBackgroundFailsToLoad()
+    {
+        UseLoaderManager();
+        string stream = dir + "/stream/prefabs/loadingpage";
+        Directory.CreateDirectory(stream);
+        File.Copy(Host.streamingAssetsPath + "/prefabs/loadingpage/prefabs$loadingpage$loadingpage.prefab.single", stream + "/prefabs$loadingpage$loadingpage.prefab.single");
+        Host.streamingAssetsPath = dir + "/stream";
+        bool completed = false;
+        var page = new LoadingPage();
+        page.InitCompleted = () => completed = true;
+        page.LoadPage();
+        Assert.True(Run(() => completed));
     }
 
     [Fact]

@@ -14,7 +14,6 @@ namespace gcloud_voice
         {
             if (instance == null)
             {
-                instance = new GCloudVoiceEngine();                
                 AndroidJavaClass playerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
                 AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>("currentActivity");
                 AndroidJavaObject appContext = activity.Call<AndroidJavaObject>("getApplicationContext");
@@ -23,6 +22,9 @@ namespace gcloud_voice
 
                 // 初始化引擎
                 engine.Call<int>("init", appContext, activity);
+                // Kept only once the Java calls above have run, so a failed first call is tried
+                // again next time.
+                instance = new GCloudVoiceEngine();
             }
             return instance;
         }

@@ -102,8 +102,7 @@ namespace Game.Asset
 
         public void LoadAssetRecord(string physicalPath, Action<AssetRecordScriptableObject> callback)
         {
-            // Only one handle is kept, so a second call overwrites the coroutine reference held by
-            // the first.
+            // Only the newest call's handle is kept; each load ends on its own.
             _assetRecordCoroutine = StartCoroutine(DoLoadAssetRecord(physicalPath, callback));
         }
 
@@ -130,7 +129,7 @@ namespace Game.Asset
                 www = null;
                 break;
             }
-            StopCoroutine(_assetRecordCoroutine);
+            yield break;
         }
 
         /// <summary>
@@ -170,7 +169,6 @@ namespace Game.Asset
                         bool succe = false;
                         www = new WWW(url);
                         yield return www;
-                        _loadingSet.Remove(physicalPath);
                         if (www.error == null && www.isDone)
                         {
                             AssetBundle ab = www.assetBundle;
@@ -224,6 +222,9 @@ namespace Game.Asset
                                 }
                             }
                         }
+                        // The path leaves the in-flight set only after every retry is done, so
+                        // it cannot be enqueued again during the retries.
+                        _loadingSet.Remove(physicalPath);
                         if (!succe)
                         {
                             // An empty asset is recorded on failure, so anything waiting on this

@@ -307,6 +307,11 @@ namespace Game.Logic
                 return os;
             }
 
+            if (Application.platform != RuntimePlatform.Android)
+            {
+                this.os = SystemInfo.operatingSystem;
+                return this.os;
+            }
             AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
             this.os = jo.Call<string>("getOS");
@@ -321,6 +326,10 @@ namespace Game.Logic
             }
 
             this.deviceType = "Windows";
+            if (Application.platform != RuntimePlatform.Android)
+            {
+                return this.deviceType;
+            }
             AndroidJavaClass jc2 = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject jo2 = jc2.GetStatic<AndroidJavaObject>("currentActivity");
             this.deviceType = jo2.Call<string>("getDeviceType");

@@ -1076,24 +1076,31 @@ namespace Game.Logic
         {
             //READ CHANLE CONFIG
             channelGroupId = "666";
-            // This calls the Android activity directly. The values assigned before these calls
-            // only remain if a call does not replace them.
-            AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
-            channelGroupId = jo.Call<string>("GetKKKChanleId");
-            gameName = jo.Call<string>("GetGameName");
-            gameLogo = jo.Call<string>("GetGameLogo");
+            // Only Android has the activity. Elsewhere (editor, iOS) the values assigned before
+            // stay; on Android the activity's answers replace them.
+            if (Application.platform == RuntimePlatform.Android)
+            {
+                AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+                AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
+                channelGroupId = jo.Call<string>("GetKKKChanleId");
+                gameName = jo.Call<string>("GetGameName");
+                gameLogo = jo.Call<string>("GetGameLogo");
+            }
             Log.Info("ChannelGroupId:" + channelGroupId);
             Log.Info("GameName:" + gameName);
         }
 
         public string GetPlatformChannleId()
         {
-            // The "888" default is replaced by whatever the activity returns, null included.
+            // On Android the "888" default is replaced by whatever the activity returns, null
+            // included; elsewhere it stays.
             string platformChannleId = "888";
-            AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
-            platformChannleId = jo.Call<string>("GetPlatformChanleId");
+            if (Application.platform == RuntimePlatform.Android)
+            {
+                AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+                AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
+                platformChannleId = jo.Call<string>("GetPlatformChanleId");
+            }
             Log.Info("PlatformChannleId:" + platformChannleId);
             return platformChannleId;
         }
@@ -1539,6 +1546,7 @@ namespace Game.Logic
         public string GetDeviceId()
         {
             string deviceId = null;
+            if (Application.platform != RuntimePlatform.Android) return deviceId;
             AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
             deviceId = jo.Call<string>("GetDeviceIdIMEI");
@@ -1557,6 +1565,7 @@ namespace Game.Logic
         public string GetCarrier()
         {
             string carrier = null;
+            if (Application.platform != RuntimePlatform.Android) return carrier;
             AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
             carrier = jo.Call<string>("GetCarrier");

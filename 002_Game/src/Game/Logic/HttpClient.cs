@@ -29,9 +29,8 @@ namespace Game.Logic
         /// </summary>
         public void GetServerList(string baseUrl, string channelId, string account, string extInfo, System.Action<string> successCallback, System.Action<string> failureCallback)
         {
-            // Callbacks are read only after the response arrives, so a second call on this
-            // instance before the first completes replaces the callbacks the first request reports
-            // to.
+            // Each request's coroutine keeps its own response and callbacks, so a second call on
+            // this instance before the first completes does not disturb the first.
             this.successCallback = successCallback;
             this.failureCallback = failureCallback;
             StringBuilder sb = new StringBuilder();
@@ -48,8 +47,8 @@ namespace Game.Logic
             // rebuild the string channelId + dateTime + account + salt and compare hashes.
             sb.AppendFormat("&sign={0}", GetSign(channelId, dateTime, account));
             sb.AppendFormat("&channelId={0}", channelId);
-            sb.AppendFormat("&account={0}", account);
-            sb.AppendFormat("&ext={0}", extInfo);
+            sb.AppendFormat("&account={0}", UrlEncode(account));
+            sb.AppendFormat("&ext={0}", UrlEncode(extInfo));
             #endregion
             url = sb.ToString();
             ctx.LoaderManager.StartCoroutine(DoDownload());
@@ -65,19 +64,21 @@ namespace Game.Logic
 
         IEnumerator DoDownload()
         {
-            // Local copy so the error log names the URL this coroutine requested, even if url is
-            // reassigned while waiting.
+            // Local copies, so this coroutine logs, reads and reports its own request even if the
+            // fields are reassigned while waiting.
             string path = url;
+            System.Action<string> successCallback = this.successCallback;
+            System.Action<string> failureCallback = this.failureCallback;
             if (GameContext.GetInstance().IsDebug)
             {
                 Log.Debug("HttpClient url:" + url);
             }
-            www = new UnityEngine.WWW(url);
+            WWW www = new UnityEngine.WWW(url);
             // Resumes only after the download finishes or fails.
             yield return www;
             if (www.error != null)
             {
-                failureCallback(www.error);
+                if (failureCallback != null) failureCallback(www.error);
                 if (null != www)
                 {
                     www.Dispose();
@@ -94,10 +95,7 @@ namespace Game.Logic
                 {
                     try
                     {
-                        // The response is disposed only when the callback returns normally; if it
-                        // throws, www is kept.
                         successCallback(www.text);
-                        www.Dispose();
                     }
                     catch (Exception ex)
                     {
@@ -105,6 +103,7 @@ namespace Game.Logic
                         Log.Error(path + "回调函数succe执行异常:" + ex.Message);
                     }
                 }
+                www.Dispose();
             }
         }
         /// <summary>

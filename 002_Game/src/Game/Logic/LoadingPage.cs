@@ -116,9 +116,9 @@ namespace Game.Logic
             }
 
             // Runs even if the setup above threw. OnBgLoaded then needs panel and msg2 to have
-            // been assigned.
+            // been assigned; if the background fails, LoadFail still fires InitCompleted.
             var filebgPath = string.Format(bgPath, "fssj");
-            var bgTask = LoadTask.CreateTaskCalRoot(filebgPath, OnBgLoaded, null);
+            var bgTask = LoadTask.CreateTaskCalRoot(filebgPath, OnBgLoaded, LoadFail);
             ctx.LoaderManager.LoadFile(bgTask);
         }
 
@@ -169,6 +169,7 @@ namespace Game.Logic
                 // Unload(true) also frees the TextAsset, which is safe because its text is already
                 // copied into txt.
                 task.www.assetBundle.Unload(true);
+                task.www.Dispose();
 
 
                 var obj = JsonMapper.ToObject(txt);

@@ -40,13 +40,18 @@ namespace Game.Logic
                 for (int i = 0; i < res; i++)
                 {
                     var item = data[i];
+                    if (item == null)
+                    {
+                        // A JSON null leaves its index nil.
+                        continue;
+                    }
                     if (item.IsString)
                     {
                         t[i + 1] = item.ToString();
                     }
-                    else if (item.IsInt)
+                    else if (item.IsInt || item.IsLong || item.IsDouble)
                     {
-                        // Integers are stored as strings, not Lua numbers.
+                        // Numbers are stored as strings, not Lua numbers.
                         t[i + 1] = item.ToString();
                     }
                     else if (item.IsBoolean)
@@ -71,18 +76,20 @@ namespace Game.Logic
             }
             else if (data.IsObject)
             {
-                // Object keys are used as string keys. Values of types not handled below are
-                // dropped without a log.
+                // Object keys are used as string keys. A null value leaves its key nil.
                 System.Collections.IDictionary keys = data;
                 foreach (var key in keys.Keys)
                 {
                     JsonData item = data[(String)key];
-
+                    if (item == null)
+                    {
+                        continue;
+                    }
                     if (item.IsString)
                     {
                         t[(string) key] = item.ToString();
                     }
-                    else if (item.IsInt)
+                    else if (item.IsInt || item.IsLong || item.IsDouble)
                     {
                         t[(string)key]= item.ToString();
                     }

@@ -47,8 +47,8 @@ namespace Game.Logic
             if (requestInfo.isHttps)
             {
                 tryCount++;
-                //如果单次加载需要https且还没有尝试次数=3，则降级为http
-                if (tryCount == 3)
+                //如果单次加载需要https且尝试次数已到3次，则降级为http
+                if (tryCount >= 3)
                 {
                     if (pattern == null)
                     {
@@ -158,6 +158,8 @@ namespace Game.Logic
                 {
                     // 没有失败回调时报错
                     Debug.LogError(string.Format("文件加载失败 {0}，原因: {1}", downloadPath, requestInfo.webRequest.error));
+                    requestInfo.webRequest.Dispose();
+                    requestInfo.webRequest = null;
                 }
             }
             else if (requestInfo.webSucceCallback != null)
