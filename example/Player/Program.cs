@@ -31,7 +31,7 @@ public static class Program
         Host.persistentDataPath = Path.Combine(work, "persistent");
         Host.temporaryCachePath = Path.Combine(work, "cache");
         Host.resourcesPath = Path.Combine(work, "resources");
-        Host.streamingAssetsPath = Path.Combine(repo, "002_Game/StreamingAssets");
+        Host.streamingAssetsPath = Path.Combine(repo, "StreamingAssets");
         FileServer cdn = Array.IndexOf(args, "--no-cdn") >= 0 ? null : new FileServer(CdnPort, Path.Combine(Here(), "cdn"));
 
         new GameObject("CanvasContainer");

@@ -39,7 +39,7 @@ public class StartupTests : IDisposable
         Host.persistentDataPath = dir + "/persistent";
         Host.temporaryCachePath = Host.dataPath = dir + "/data";
         Host.resourcesPath = dir + "/resources";
-        Host.streamingAssetsPath = Repo + "/002_Game/StreamingAssets";
+        Host.streamingAssetsPath = Repo + "/StreamingAssets";
     }
 
     public void Dispose()
