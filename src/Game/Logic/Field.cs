@@ -28,13 +28,4 @@ namespace Game.Logic
         public List<Field> SubFields { get; set; }
 
     }
-    #region 异常
-    public class ReceiveException : Exception
-    {
-        public ReceiveException()
-        {
-
-        }
-    }
-    #endregion
 }

@@ -1,0 +1,14 @@
+using System;
+
+namespace Game.Logic
+{
+    #region 异常
+    public class ReceiveException : Exception
+    {
+        public ReceiveException()
+        {
+
+        }
+    }
+    #endregion
+}
