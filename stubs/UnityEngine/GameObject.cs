@@ -7,7 +7,7 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> components = new List<Component>();
-        internal bool activeSelf0 = true;
+        internal bool selfActive = true;
         internal bool inScene;
         Transform tr;
 
@@ -26,13 +26,13 @@ namespace UnityEngine
 
         public Transform transform { get { return tr; } }
         public GameObject gameObject { get { return this; } }
-        public bool activeSelf { get { return activeSelf0; } }
-        public bool activeInHierarchy { get { return activeSelf0 && (tr.parent == null || tr.parent.gameObject.activeInHierarchy); } }
+        public bool activeSelf { get { return selfActive; } }
+        public bool activeInHierarchy { get { return selfActive && (tr.parent == null || tr.parent.gameObject.activeInHierarchy); } }
 
         public void SetActive(bool value)
         {
-            if (activeSelf0 == value) return;
-            activeSelf0 = value;
+            if (selfActive == value) return;
+            selfActive = value;
             WakeTree();
         }
 
@@ -99,10 +99,10 @@ namespace UnityEngine
                 rt.CopyFrom(tr);
                 var parent = tr.parent;
                 int index = parent != null ? parent.children.IndexOf(tr) : 0;
-                foreach (var child in tr.children) child.parent0 = rt;
+                foreach (var child in tr.children) child.parentTransform = rt;
                 rt.children.AddRange(tr.children);
                 tr.children.Clear();
-                if (parent != null) { parent.children[index] = rt; rt.parent0 = parent; }
+                if (parent != null) { parent.children[index] = rt; rt.parentTransform = parent; }
                 tr.destroyed = true;
                 components[0] = tr = rt;
                 return rt;

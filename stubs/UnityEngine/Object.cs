@@ -58,7 +58,7 @@ namespace UnityEngine
         static GameObject CopyTree(GameObject src, Dictionary<Object, Object> map)
         {
             var dst = new GameObject(src.name, false);
-            dst.activeSelf0 = src.activeSelf;
+            dst.selfActive = src.activeSelf;
             dst.tag = src.tag;
             map[src] = dst;
             if (src.transform is RectTransform) dst.AddComponentQuiet(typeof(RectTransform));

@@ -8,7 +8,7 @@ namespace UnityEngine
 
     public class Transform : Component, IEnumerable
     {
-        internal Transform parent0;
+        internal Transform parentTransform;
         internal readonly List<Transform> children = new List<Transform>();
         public Vector3 localPosition;
         public Quaternion localRotation = Quaternion.identity;
@@ -23,15 +23,15 @@ namespace UnityEngine
 
         public IEnumerator GetEnumerator() { return children.ToArray().GetEnumerator(); }
 
-        public Transform parent { get { return parent0; } }
+        public Transform parent { get { return parentTransform; } }
 
         public void SetParent(Transform p, bool worldPositionStays)
         {
-            if (p == parent0) return;
+            if (p == parentTransform) return;
             Vector3 pos = position, scale = lossyScale;
             Quaternion rot = rotation;
-            if (parent0 != null) parent0.children.Remove(this);
-            parent0 = p;
+            if (parentTransform != null) parentTransform.children.Remove(this);
+            parentTransform = p;
             if (p != null)
             {
                 p.children.Add(this);
@@ -62,27 +62,27 @@ namespace UnityEngine
 
         public Vector3 position
         {
-            get { return parent0 == null ? localPosition : parent0.TransformPoint(localPosition); }
-            set { localPosition = parent0 == null ? value : parent0.InverseTransformPoint(value); }
+            get { return parentTransform == null ? localPosition : parentTransform.TransformPoint(localPosition); }
+            set { localPosition = parentTransform == null ? value : parentTransform.InverseTransformPoint(value); }
         }
         public Quaternion rotation
         {
-            get { return parent0 == null ? localRotation : parent0.rotation * localRotation; }
-            set { localRotation = parent0 == null ? value : Quaternion.Inverse(parent0.rotation) * value; }
+            get { return parentTransform == null ? localRotation : parentTransform.rotation * localRotation; }
+            set { localRotation = parentTransform == null ? value : Quaternion.Inverse(parentTransform.rotation) * value; }
         }
         public Vector3 lossyScale
         {
-            get { return parent0 == null ? localScale : Vector3.Scale(parent0.lossyScale, localScale); }
+            get { return parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale); }
         }
 
         public Vector3 TransformPoint(Vector3 p)
         {
             var v = localRotation * Vector3.Scale(localScale, p) + localPosition;
-            return parent0 == null ? v : parent0.TransformPoint(v);
+            return parentTransform == null ? v : parentTransform.TransformPoint(v);
         }
         public Vector3 InverseTransformPoint(Vector3 p)
         {
-            if (parent0 != null) p = parent0.InverseTransformPoint(p);
+            if (parentTransform != null) p = parentTransform.InverseTransformPoint(p);
             var v = Quaternion.Inverse(localRotation) * (p - localPosition);
             return new Vector3(v.x / localScale.x, v.y / localScale.y, v.z / localScale.z);
         }
