@@ -8,17 +8,17 @@ namespace UnityEngine
 {
     public class WWW : CustomYieldInstruction, IDisposable
     {
-        readonly string u;
+        readonly string requestUrl;
         readonly Fetch fetch;
         AssetBundle bundle;
 
         public WWW(string url)
         {
-            u = url;
+            requestUrl = url;
             fetch = new Fetch(url, 0);
         }
 
-        public string url { get { return u; } }
+        public string url { get { return requestUrl; } }
         public bool isDone { get { return fetch.done; } }
         public override bool keepWaiting { get { return !fetch.done; } }
         public string error { get { return !fetch.done ? null : fetch.error != null ? fetch.error : fetch.status >= 400 ? fetch.status + " " + fetch.reason : null; } }
