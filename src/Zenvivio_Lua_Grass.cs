@@ -845,7 +845,7 @@ public class Zenvivio_Lua_Grass : LuaObject
     public static void reg(IntPtr l)
     {
         // All members must be added between getTypeTable and createTypeMetatable, because the
-        // metatable is built from the type table filled here. Moving a registration after line 825
+        // metatable is built from the type table filled here. Moving a registration past the end
         // leaves it out of what Lua sees for Grass.
         getTypeTable(l, "Grass");
         addMember(l, Zenvivio_StartMove);

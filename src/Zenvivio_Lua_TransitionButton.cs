@@ -301,8 +301,6 @@ public class Zenvivio_Lua_TransitionButton : LuaObject {
 		addMember(l,"newScaleTime",Zenvivio_get_newScaleTime,Zenvivio_set_newScaleTime,true);
 		addMember(l,"soundSetting",Zenvivio_get_soundSetting,Zenvivio_set_soundSetting,true);
 		addMember(l,"soundId",Zenvivio_get_soundId,Zenvivio_set_soundId,true);
-		// Unlike the other bindings, the parent type is written with its full namespace; it is the
-		// same MonoBehaviour.
 		createTypeMetatable(l,null, typeof(TransitionButton),typeof(UnityEngine.MonoBehaviour));
 	}
 }

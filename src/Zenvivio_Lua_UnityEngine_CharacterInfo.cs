@@ -404,8 +404,7 @@ public class Zenvivio_Lua_UnityEngine_CharacterInfo : LuaObject {
 	[Preserve]
 	static public int Zenvivio_set_uvBottomLeft(IntPtr l) {
 		UnityEngine.CharacterInfo v = default(UnityEngine.CharacterInfo);
-		// Declared outside the try, unlike the int setters, so the out argument is definitely
-		// assigned before checkType reads the Vector2 from slot 2.
+		// Declared outside the try, unlike the int setters; checkType fills it from slot 2.
 		UnityEngine.Vector2 arg0 = default(UnityEngine.Vector2);
 		try{
 			checkValueType(l,1,out v);
