@@ -20,7 +20,7 @@ public class Zenvivio_Lua_CSMapManager:LuaObject
 			System.Action<System.Int32> a2;
 			checkDelegate(l,3,out a2);
 			self.LoadDataBinary(a1,a2);
-			// The leading true is the success flag scripts read first. This call returns only the
+			// The leading true is the success flag that SLua checks first. This call returns only the
 			// flag because LoadDataBinary has no result.
 			pushValue(l,true);
 			return 1;
@@ -57,7 +57,7 @@ public class Zenvivio_Lua_CSMapManager:LuaObject
 				pushValue(l,ret);
 				return 2;
 			}
-			// Any other count returns false and a message instead of raising an error.
+			// Any other count returns false and a message, which SLua raises as a Lua error.
 			pushValue(l,false);
 			LuaDLL.lua_pushstring(l,"No matched override function CanWalk to call");
 			return 2;

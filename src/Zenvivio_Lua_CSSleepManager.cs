@@ -125,8 +125,8 @@ public class Zenvivio_Lua_CSSleepManager: LuaObject
     {
         try {
             CSSleepManager o;
-            // Static, so no self is checked. The pair (true, instance) comes back to Lua as two
-            // return values.
+            // Static, so no self is checked. It pushes true, then the instance; Lua gets the
+            // instance alone.
             o=CSSleepManager.GetInstance();
             pushValue(l,true);
             pushValue(l,o);
@@ -142,7 +142,7 @@ public class Zenvivio_Lua_CSSleepManager: LuaObject
         try {
             CSSleepManager self=(CSSleepManager)checkSelf(l);
             // Getters push true, then the field value, and return 2. Lua gets the value as the
-            // second result.
+            // only result, once SLua has taken off the flag.
             pushValue(l,true);
             pushValue(l,self.canCheck);
             return 2;

@@ -27,8 +27,8 @@ using UnityEngine.Scripting;
                 // below turns that into a Lua error.
                 ColorCorrectionCurvesComponent self=(ColorCorrectionCurvesComponent)checkSelf(l);
                 var ret=self.CheckResources();
-                // The success flag is pushed before the result, so Lua receives (true, result) in
-                // that order.
+                // The success flag is pushed before the result; SLua takes it off, so Lua receives
+                // only the result.
                 pushValue(l,true);
                 pushValue(l,ret);
                 return 2;

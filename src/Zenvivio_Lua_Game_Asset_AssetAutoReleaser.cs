@@ -48,7 +48,7 @@ public class Zenvivio_Lua_Game_Asset_AssetAutoReleaser : LuaObject {
 			System.String a1;
 			checkType(l, 2, out a1);
 			// RemovePath's result is pushed after the flag, giving 2 values. A Lua caller gets it
-			// as the second return.
+			// as its only return, once SLua has taken off the flag.
 			var ret = self.RemovePath(a1);
 			pushValue(l, true);
 			pushValue(l, ret);

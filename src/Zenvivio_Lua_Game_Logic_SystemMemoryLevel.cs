@@ -49,8 +49,8 @@ public class Zenvivio_Lua_Game_Logic_SystemMemoryLevel : LuaObject
 			SystemMemoryLevel self=(SystemMemoryLevel)checkSelf(l);
 			System.Int32 v;
 			v=self.GetSystemMemorySize();
-			// The status flag is pushed before the value, so a Lua caller receives true first and
-			// the memory size second. The method returns 2 to match that count.
+			// The status flag is pushed before the value, and SLua takes it off, so a Lua caller
+			// receives the memory size alone. The method returns 2 to match that count.
 			pushValue(l,true);
 			pushValue(l,v);
 			return 2;

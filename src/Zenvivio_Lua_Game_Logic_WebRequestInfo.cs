@@ -35,8 +35,8 @@ public class Zenvivio_Lua_Game_Logic_WebRequestInfo : LuaObject
             Game.Logic.WebRequestInfo o;
             o=new Game.Logic.WebRequestInfo();
             // Every successful call leads with true. A getter returns two values, the flag and the
-            // field, and a setter returns only the flag. A caller that reads the first result as
-            // the field gets the flag.
+            // field, and a setter returns only the flag. SLua takes the flag off, so a Lua caller
+            // gets the field alone.
             pushValue(l,true);
             pushValue(l,o);
             return 2;

@@ -45,7 +45,7 @@ public class Zenvivio_Lua_GrassInstanced : SLua.LuaObject
     #region Lua++ interface
     /// <summary>
     /// Every callback follows SLua's status convention. It pushes true before any results, and the
-    /// returned count includes that flag. A caller expecting N results therefore sees N + 1 values.
+    /// returned count includes that flag, which SLua takes off before a Lua caller sees the results.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
     [SLua.MonoPInvokeCallback(typeof(SLua.LuaCSFunction))]

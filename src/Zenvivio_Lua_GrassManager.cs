@@ -3,7 +3,7 @@ using SLua;
 
 /// <summary>
 /// Lua binding for GrassManager. Every wrapper returns the number of values it pushed, starting
-/// with a success flag, so scripts get true plus any result, or an error when an exception escapes.
+/// with a success flag that SLua takes off, so scripts get any result, or an error when one is thrown.
 /// </summary>
 [UnityEngine.Scripting.Preserve]
 public class Zenvivio_Lua_GrassManager : SLua.LuaObject {
@@ -135,8 +135,8 @@ public class Zenvivio_Lua_GrassManager : SLua.LuaObject {
 				pushValue(l,true);
 				return 1;
 			}
-			// When neither overload matches, the call reports failure as false plus a message
-			// instead of raising an error.
+			// When neither overload matches, the call reports failure as false plus a message,
+			// which SLua raises as a Lua error.
 			pushValue(l,false);
 			LuaDLL.lua_pushstring(l,"No matched override function RemoveHero to call");
 		// Two values are returned here: the false flag and the message string.

@@ -7,7 +7,7 @@ public class Zenvivio_Lua_Slate_Cutscene : LuaObject {
 	/// <summary>
 	/// Every binding in this class follows one return convention. The first pushed value is a
 	/// success flag, followed by any result, and the int returned is how many values were pushed. A
-	/// Lua caller must read the flag before the result. Failures from thrown exceptions go through
+	/// Lua caller never sees the flag: SLua takes it off. Failures from thrown exceptions go through
 	/// error(l,e) and are not propagated as C# exceptions across the native boundary.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -98,8 +98,8 @@ public class Zenvivio_Lua_Slate_Cutscene : LuaObject {
 				pushValue(l,true);
 				return 1;
 			}
-			// No overload matched. This reply returns false plus a message instead of throwing, so
-			// the caller gets two values just as it does on success with a result.
+			// No overload matched. This reply returns false plus a message instead of throwing, and
+			// SLua raises that as a Lua error.
 			pushValue(l,false);
 			LuaDLL.lua_pushstring(l,"No matched override function Play to call");
 			return 2;

@@ -33,7 +33,7 @@ public class Zenvivio_Lua_System_Collections_Generic_List_1_UnityEngine_UICharIn
 				return 2;
 			}
 			// Only the counts 1 and 2 are tried. Any other count, or a second argument that is
-			// neither a sequence nor an Int32, ends here as a Lua error rather than a
+			// neither a sequence nor an Int32, ends here as a Lua error, the same as a
 			// false/message pair.
 			return SLua.LuaObject.error(l, "New object failed.");
 		}
@@ -136,8 +136,8 @@ public class Zenvivio_Lua_System_Collections_Generic_List_1_UnityEngine_UICharIn
 				SLua.LuaObject.pushValue(l, ret);
 				return 2;
 			}
-			// Argument counts with no matching overload do not raise a Lua error. They return
-			// false plus a message, so the script must check the first result. A count of 4 is one
+			// Argument counts with no matching overload return false plus a message, which SLua
+			// raises as a Lua error in the script. A count of 4 is one
 			// of these cases.
 			SLua.LuaObject.pushValue(l, false);
 			SLua.LuaDLL.lua_pushstring(l, "No matched override function BinarySearch to call");

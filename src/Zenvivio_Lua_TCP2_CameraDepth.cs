@@ -25,8 +25,8 @@ public class Zenvivio_Lua_TCP2_CameraDepth : LuaObject {
 			TCP2_CameraDepth self = (TCP2_CameraDepth)checkSelf(l);
 			pushValue(l,true);
 			pushValue(l,self.RenderDepth);
-			// Two values: the true flag, then the property value, so a Lua caller reading the flag
-			// first must skip it to get the depth.
+			// Two values: the true flag, then the property value; SLua takes the flag off, so a
+			// Lua caller gets the depth alone.
 			return 2;
 		}
 		catch(Exception e) {
@@ -44,7 +44,7 @@ public class Zenvivio_Lua_TCP2_CameraDepth : LuaObject {
 			checkType(l,2,out v);
 			self.RenderDepth=v;
 			pushValue(l,true);
-			// Setters return only the flag, so Lua sees one result even though a value was
+			// Setters return only the flag, so Lua sees no result even though a value was
 			// written.
 			return 1;
 		}

@@ -23,7 +23,7 @@ public class Zenvivio_Lua_TextPopulate : LuaObject {
 			Single arg2;
 			checkType(l,4,out arg2);
 			// arg1 and arg2 are passed by ref; they are pushed back after the call, so Lua
-			// receives the possibly changed values as results two and three.
+			// receives the possibly changed values as its two results.
 			self.Init(arg0,ref arg1,ref arg2);
 			pushValue(l,true);
 			pushValue(l,arg1);

@@ -282,8 +282,8 @@ public class Zenvivio_Lua_UnityEngine_Vector3Int : LuaObject
 				pushValue(l,ret);
 				return 2;
 			}
-			// When neither signature matches, the result is false plus a message instead of an
-			// error raised through error(l,e).
+			// When neither signature matches, the result is false plus a message, the same pair
+			// that error(l,e) pushes; SLua raises it as a Lua error.
 			pushValue(l,false);
 			LuaDLL.lua_pushstring(l,"No matched override function op_Multiply to call");
 			return 2;
