@@ -99,7 +99,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			UnityEngine.EventSystems.PointerEventData a1;
 			checkType<UnityEngine.EventSystems.PointerEventData>(l,2,out a1);
-			((UnityEngine.UI.Selectable)self).OnPointerEnter(a1);
+			self.OnPointerEnter(a1);
 			pushValue(l,true);
 			return 1;
 		}
@@ -115,7 +115,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			UnityEngine.EventSystems.PointerEventData a1;
 			checkType<UnityEngine.EventSystems.PointerEventData>(l,2,out a1);
-			((UnityEngine.UI.Selectable)self).OnPointerExit(a1);
+			self.OnPointerExit(a1);
 			pushValue(l,true);
 			return 1;
 		}
@@ -181,7 +181,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			checkType<ButtonEnterEvent>(l,2,out v);
 			// The event object itself is stored, not copied into the existing one, so listeners
 			// added to the old object before this assignment are no longer attached to the button.
-			self.onEnter=(ButtonEnterEvent)v;
+			self.onEnter=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -211,7 +211,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			ButtonExsitDragEvent v;
 			checkType<ButtonExsitDragEvent>(l,2,out v);
-			self.onExsit=(ButtonExsitDragEvent)v;
+			self.onExsit=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -241,7 +241,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			ButtonBeginDragEvent v;
 			checkType<ButtonBeginDragEvent>(l,2,out v);
-			self.onBeginDrag=(ButtonBeginDragEvent)v;
+			self.onBeginDrag=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -271,7 +271,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			ButtonDragEvent v;
 			checkType<ButtonDragEvent>(l,2,out v);
-			self.onDrag=(ButtonDragEvent)v;
+			self.onDrag=v;
 			pushValue(l,true);
 			return 1;
 		}
@@ -301,7 +301,7 @@ public class Zenvivio_Lua_CustomEnterExsitButton :  LuaObject {
 			CustomEnterExsitButton self=(CustomEnterExsitButton)checkSelf(l);
 			ButtonEndDragEvent v;
 			checkType<ButtonEndDragEvent>(l,2,out v);
-			self.onEndDrag=(ButtonEndDragEvent)v;
+			self.onEndDrag=v;
 			pushValue(l,true);
 			return 1;
 		}

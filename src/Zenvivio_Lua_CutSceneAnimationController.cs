@@ -168,7 +168,7 @@ public class Zenvivio_Lua_CutSceneAnimationController :  LuaObject {
 			checkType<CutSceneAnimationController.AnimationPlayEvent>(l,2,out v);
 			// Replacing onPlay drops any listeners on the previous event object, in the same way
 			// as the button hook setters.
-			self.onPlay=(CutSceneAnimationController.AnimationPlayEvent)v;
+			self.onPlay=v;
 			pushValue(l,true);
 			return 1;
 		}
