@@ -147,14 +147,12 @@ public class GcloudVoiceComponent : MonoBehaviour
 
     public int ApplyMessageKey(int msTimeout)
     {
-        int code = engine.ApplyMessageKey(msTimeout);        
-        return code;
+        return engine.ApplyMessageKey(msTimeout);
     }
 
     public int SetMaxMessageLength(int msTime)
     {
-        int code = engine.SetMaxMessageLength(msTime);
-        return code;
+        return engine.SetMaxMessageLength(msTime);
     }
 
     public void SetMode2Message()
@@ -180,8 +178,7 @@ public class GcloudVoiceComponent : MonoBehaviour
         // Each operation switches to translation mode, overriding any earlier SetMode2Message or
         // SetMode2RealTime.
         SetMode2Translation();
-        int code = engine.StartRecording(filePath);
-        return code;
+        return engine.StartRecording(filePath);
     }
 
     public int StopRecording(bool autoUpload=true)
@@ -203,9 +200,7 @@ public class GcloudVoiceComponent : MonoBehaviour
     public int UploadRecordedFile(string filePath, int msTimeout=6000)
     {
         SetMode2Translation();
-        int code =  engine.UploadRecordedFile(filePath, msTimeout);
-        
-        return code;
+        return engine.UploadRecordedFile(filePath, msTimeout);
     }
 
     public int DownloadRecordedFile(string fileID, string downloadFilePath, int msTimeout = 6000, bool autoPlay = false)
@@ -214,40 +209,34 @@ public class GcloudVoiceComponent : MonoBehaviour
         // call's flag applies to all of them. IsAutoTranslate behaves the same way.
         IsAutoPlay = autoPlay;
         SetMode2Translation();
-        int code = engine.DownloadRecordedFile(fileID, downloadFilePath, msTimeout);        
-        return code;
+        return engine.DownloadRecordedFile(fileID, downloadFilePath, msTimeout);
     }
 
     public int PlayRecordedFile(string downloadFilePath)
     {
         SetMode2Translation();
-        int code =  engine.PlayRecordedFile(downloadFilePath);
-        return code;
+        return engine.PlayRecordedFile(downloadFilePath);
     }
 
     public int StopPlayFile()
     {
-        int code = engine.StopPlayFile();
-        return code;
+        return engine.StopPlayFile();
     }
 
     public int SpeechToText(string fileID, int language = 0, int msTimeout = 6000)
     {
         SetMode2Translation();
-        int code =  engine.SpeechToText(fileID, language, msTimeout);
-        return code;
+        return engine.SpeechToText(fileID, language, msTimeout);
     }
 
     public int GetMicLevel()
     {
-        int level =  engine.GetMicLevel();
-        return level;
+        return engine.GetMicLevel();
     }
 
     public int GetSpeakerLevel()
     {
-        int level = engine.GetSpeakerLevel();
-        return level;
+        return engine.GetSpeakerLevel();
     }
 
     public void SetSpeakerVolume(int vol)
@@ -256,8 +245,7 @@ public class GcloudVoiceComponent : MonoBehaviour
     }
 
     public int TestMic(){
-        int level = engine.TestMic();
-        return level;
+        return engine.TestMic();
     }
 
     public void GetFileParam(string filePath)
