@@ -99,8 +99,7 @@ public class EraserImage : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
                 int cur_index = py * xpixel + px;
                 if (cur_index >= 0 && cur_index < check.Length)
                 {
-                    bool b = EraserPoint(lastpx, lastpy, px, py);
-                    changed |= b;
+                    changed |= EraserPoint(lastpx, lastpy, px, py);
                 }
             }
             else
@@ -169,7 +168,6 @@ public class EraserImage : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
         {
             for (float w = 0; w < 2 * pixelrange; w += 0.4f)
             {
-                Vector2 erasepoint = start + (dir * dist - nVector * w);
                 int tempx = (int)(start.x + dir.x * dist - nVector.x * w);
                 int tempy = (int)(start.y + dir.y * dist - nVector.y * w);
                 int index = tempy * xpixel + tempx;
@@ -182,8 +180,7 @@ public class EraserImage : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
             }
             dist -= 0.4f;
         }
-        result = result || b || e;
-        return result;
+        return result || b || e;
     }
     public void Reset()
     {

@@ -80,8 +80,7 @@ public class IOSStreamAssetUtils
     public static string ToBase64String(string arge)
     {
         byte[] bytes = Encoding.UTF8.GetBytes(arge);
-        string encode = Convert.ToBase64String(bytes);
-        return encode;
+        return Convert.ToBase64String(bytes);
     }
 	
 	public static string MD5Encrypt(string password)
