@@ -86,9 +86,9 @@ public class IOSStreamAssetUtils
 	public static string MD5Encrypt(string password)
 	{
 		System.Security.Cryptography.MD5CryptoServiceProvider md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
-		byte[] t = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(password));
+		byte[] hash = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(password));
 		StringBuilder sb = new StringBuilder();
-		foreach(byte b in t)
+		foreach(byte b in hash)
 		{
 			// Two lowercase hex digits per byte give a 32-character string.
 			sb.Append(b.ToString("x2"));

@@ -26,10 +26,10 @@ public class Transmit : MonoBehaviour, IPointerClickHandler, IPointerDownHandler
 	{
 		List<RaycastResult> list = new List<RaycastResult>();
 		EventSystem.current.RaycastAll(data, list);
-		GameObject gameObject = data.pointerCurrentRaycast.gameObject;
+		GameObject current = data.pointerCurrentRaycast.gameObject;
 		for (int i = 0; i < list.Count; i++)
 		{
-			if (gameObject != list[i].gameObject)
+			if (current != list[i].gameObject)
 			{
 				ExecuteEvents.Execute<T>(list[i].gameObject, data, function);
 			}

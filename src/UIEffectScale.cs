@@ -9,7 +9,7 @@ public class UIEffectScale : MonoBehaviour
 
 	private void Start()
 	{
-		float num = (float)Screen.width / (float)Screen.height;
-		base.transform.localScale = new Vector3(num / (this.screenx / this.screeny) * base.transform.localScale.x, base.transform.localScale.y, 1f);
+		float aspect = (float)Screen.width / (float)Screen.height;
+		base.transform.localScale = new Vector3(aspect / (this.screenx / this.screeny) * base.transform.localScale.x, base.transform.localScale.y, 1f);
 	}
 }

@@ -300,8 +300,8 @@ public class UtilsGmaeLogic {
         RaycastHit hit;
         // The ray runs from y = 1000 down 2000 units, so for (5, 7) it spans (5, 1000, 7) to (5,
         // -1000, 7).
-        var ray = new Vector3(x, 1000f, z);
-        if (Physics.Raycast(ray, -Vector3.up, out hit, 2000.0f, maskval))
+        var origin = new Vector3(x, 1000f, z);
+        if (Physics.Raycast(origin, -Vector3.up, out hit, 2000.0f, maskval))
         {
             return hit.point.y;
         }
