@@ -14,10 +14,10 @@ namespace Game.Asset
 
         public override void Assemble(GameObject go, string[] tokens)
         {
-            LightMapRecord newScene = go.GetComponent<LightMapRecord>();
-            LightingRendererData[] _rendererData = newScene.rendererData;
-            LightingMapData[] _mapData = newScene.mapData;
-            LightingFogData _fogData = newScene.fogData;
+            LightMapRecord record = go.GetComponent<LightMapRecord>();
+            LightingRendererData[] _rendererData = record.rendererData;
+            LightingMapData[] _mapData = record.mapData;
+            LightingFogData _fogData = record.fogData;
             if (_rendererData != null)
             {
                 foreach (LightingRendererData lightRendererData in _rendererData)
@@ -61,17 +61,17 @@ namespace Game.Asset
             // Slots 0-4 and 5-9 act as two banks: if every originIndex is 4 or less the low bank
             // is cleared, otherwise the high bank is. For example, indices {1,3} clear slots 0-4,
             // and {2,7} clear slots 5-9.
-            bool newResult = true;
+            bool isLowLod = true;
             for (int i = 0; i < _mapData.Length; i++)
             {
                 int originIndex = _mapData[i].originIndex;
                 if (originIndex > 4)
                 {
-                    newResult = false;
+                    isLowLod = false;
                     break;
                 }
             }
-            if (newResult)
+            if (isLowLod)
             {
                 for (int i = 0; i < 5; i++)
                 {
