@@ -385,8 +385,7 @@ namespace Game.Asset
 
         private string ConvertUrlToPath(string url)
         {
-            string path=url;
-            return path;
+            return url;
         }
 
         /// <summary>
