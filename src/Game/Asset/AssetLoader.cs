@@ -593,7 +593,7 @@ namespace Game.Asset
 
             public int holdTime;
 
-            public int loadMode = 1;
+            public int loadMode = AssetLoadMode.BothAsync;
 
             public LoadAsset(string physicalPath, int holdTime, int loadMode)
             {

@@ -60,7 +60,7 @@ namespace Game.Asset
             AssetRecord.Initialize(obj);
         }
 
-        public static void GetGameObject(string path, int holdTime, System.Action<Object> callback, int priority = 1, int loadMode = 1)
+        public static void GetGameObject(string path, int holdTime, System.Action<Object> callback, int priority = 1, int loadMode = AssetLoadMode.BothAsync)
         {
             // Logical names are turned into paths before lookup, so callers may pass either form.
             path = GameContext.GetInstance().FileNameToPath(path);
@@ -90,7 +90,7 @@ namespace Game.Asset
             return AssetRecord.Instance.GetDependentPhysicalPaths(path);
         }
 
-        public static void GetObject(string path, int holdTime, System.Action<Object> callback, int priority = 1,int loadMode = 1)
+        public static void GetObject(string path, int holdTime, System.Action<Object> callback, int priority = 1,int loadMode = AssetLoadMode.BothAsync)
         {
             path = GameContext.GetInstance().FileNameToPath(path);
             Load(path, holdTime, (Object obj) =>
@@ -99,7 +99,7 @@ namespace Game.Asset
             },priority, loadMode);
         }
 
-        public static void GetAsset(string path, int holdTime, System.Action<string> callback, int priority = 1, int loadMode = 1)
+        public static void GetAsset(string path, int holdTime, System.Action<string> callback, int priority = 1, int loadMode = AssetLoadMode.BothAsync)
         {
             path = GameContext.GetInstance().FileNameToPath(path);
             Load(path, holdTime, (Object obj) =>
@@ -201,7 +201,7 @@ namespace Game.Asset
             return AssetPool.HasAsset(physicalPath);
         }
 
-        private static void Load(string path, int holdTime, System.Action<Object> callback, int priority, int loadMode = 1)
+        private static void Load(string path, int holdTime, System.Action<Object> callback, int priority, int loadMode = AssetLoadMode.BothAsync)
         {
             // Unrecorded paths never reach the loader; the callback still runs, with null, so
             // callers must handle a null object.
