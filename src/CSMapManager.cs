@@ -81,11 +81,11 @@ public class CSMapManager  {
 	public XMapFileNode[][] csMap;
 
     static CSMapManager sInstance;
-    private LuaTableProxy luaSceneManager;
+    private LuaTableProxy luaMapManager;
 
     private CSMapManager()
     {
-        luaSceneManager = new LuaTableProxy("MapManager");
+        luaMapManager = new LuaTableProxy("MapManager");
     }
 
     /// <summary>
@@ -179,7 +179,7 @@ public class CSMapManager  {
         Vector2 vEnd = CSMapManager.GetInstance().PointToGrid(tragetPos.x , tragetPos.z);
         // The target cell is passed before the start cell. Keep this order, or the returned list
         // will run the other way.
-        List<Vector2> list = pFind.MainFunctions((int)vEnd.x,(int)vEnd.y,(int)vStart.x,(int)vStart.y, LowWalk);
+        List<Vector2> list = pFind.Search((int)vEnd.x,(int)vEnd.y,(int)vStart.x,(int)vStart.y, LowWalk);
         
         if (list != null)
         {
@@ -217,9 +217,9 @@ public class CSMapManager  {
 	/// XVector2 里面包含了格子的ID 用于判断 当前点在队列 Q1 or Q2 中
 	/// IData 保存的是 父节点 F H G  这些寻路节点的数据格式
 	/// </summary>
-	/// <param name="list1"></param>
-	/// <param name="list2"></param>
-	public void loadPathData( List<XVector2> list1,List<XVector2> list2 ){
+	/// <param name="closedList"></param>
+	/// <param name="openList"></param>
+	public void loadPathData( List<XVector2> closedList,List<XVector2> openList ){
 		int gid = XVector2.createGameId (get_tcx (), get_tcz ());
 		// Ids of zero or below are ignored, and nothing is stored for them.
 		if (gid <= 0) {
@@ -233,8 +233,8 @@ public class CSMapManager  {
 		}
 
 		// The passed lists are stored by reference, so later changes by the caller show up here.
-		mDictPathData [gid].mListClosedMap = list1;
-		mDictPathData [gid].mListOpenMap = list2;
+		mDictPathData [gid].mListClosedMap = closedList;
+		mDictPathData [gid].mListOpenMap = openList;
 	}
 
 

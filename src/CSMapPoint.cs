@@ -100,10 +100,10 @@ public sealed class CSMapPoint : IHeapItem<CSMapPoint>
         // order, or null if none.
         for (int i = 0; i < neighbournum; i++)
         {
-            CSMapPoint temp = neighbours[i];
-            if (temp.Status == 1)
+            CSMapPoint neighbour = neighbours[i];
+            if (neighbour.Status == 1)
             {
-                return temp;
+                return neighbour;
             }
         }
         return null;

@@ -18,7 +18,7 @@ namespace ASTAR
         /// cell, so the list runs from start to end. Null when either is blocked or no way joins
         /// them. Nothing tells what lowWalk selects, so it is unused.
         /// </summary>
-        public List<Vector2> MainFunctions(int endX, int endZ, int startX, int startZ, int lowWalk)
+        public List<Vector2> Search(int endX, int endZ, int startX, int startZ, int lowWalk)
         {
             CSMapPoint origin = GetPoint(endX, endZ);
             CSMapPoint goal = GetPoint(startX, startZ);
