@@ -86,7 +86,7 @@ public sealed class CSMapPoint : IHeapItem<CSMapPoint>
     public bool CanWalk()
     {
         // Status 1 is the only walkable value.
-        if (this.Status == 1)
+        if (this.Status == (byte)GridStatus.Walkable)
         {
             return true;
         }
@@ -101,7 +101,7 @@ public sealed class CSMapPoint : IHeapItem<CSMapPoint>
         for (int i = 0; i < neighbournum; i++)
         {
             CSMapPoint neighbour = neighbours[i];
-            if (neighbour.Status == 1)
+            if (neighbour.Status == (byte)GridStatus.Walkable)
             {
                 return neighbour;
             }

@@ -77,7 +77,7 @@ namespace ASTAR
                 p = new CSMapPoint();
                 p.X = x;
                 p.Y = z;
-                p.Status = (byte)(CSMapLoader.GetInstance().IsCanMove(x, z) ? 1 : 0);
+                p.Status = (byte)(CSMapLoader.GetInstance().IsCanMove(x, z) ? GridStatus.Walkable : GridStatus.UnWalkable);
                 points.Add(id, p);
             }
             return p;
