@@ -22,13 +22,13 @@ public class SubpackExtFileManager
 			File.Create(logPath).Dispose();
 		}else if(CSSubpackageManager.GetInstance().IsSubpackage)
 		{
-			string[] str = File.ReadAllLines(logPath);
-			for(int i=0;i<str.Length;i++)
+			string[] lines = File.ReadAllLines(logPath);
+			for(int i=0;i<lines.Length;i++)
 			{
-				string tmpStr = str[i];
-				if(tmpStr!=null&&tmpStr.Trim().Length>0)
+				string line = lines[i];
+				if(line!=null&&line.Trim().Length>0)
 				{
-					fileSet.Add(tmpStr);
+					fileSet.Add(line);
 				}
 			}
 		}
@@ -70,13 +70,13 @@ public class SubpackExtFileManager
 			StreamWriter sw = new StreamWriter(fs);
 			for(int i=0;i<list.Count;i++)
 			{
-				string tmpStr = list[i];
+				string name = list[i];
 				// Blank names and names already in the set are skipped, so a name is appended only
 				// once while it stays in the set.
-				if(tmpStr!=null&&tmpStr.Trim().Length>0&&!fileSet.Contains(tmpStr))
+				if(name!=null&&name.Trim().Length>0&&!fileSet.Contains(name))
 				{
-					fileSet.Add(tmpStr);
-					sw.WriteLine(tmpStr);
+					fileSet.Add(name);
+					sw.WriteLine(name);
 				}
 			}
 			sw.Flush();

@@ -39,7 +39,7 @@ public class VersionSortReader
 		int size = br.ReadInt32();
 		
 		string path = string.Empty;
-		string size1 = string.Empty;
+		string fileSize = string.Empty;
 		string md5 = string.Empty;
 		string sort = string.Empty;
 		string patchVersion = string.Empty;
@@ -48,7 +48,7 @@ public class VersionSortReader
 			// Each record is five length-prefixed UTF-8 strings in this order, which differs from
 			// the constructor's argument order.
 			path = br.ReadString();
-			size1 = br.ReadString();
+			fileSize = br.ReadString();
 			sort = br.ReadString();
 			patchVersion = br.ReadString();
 			md5 = br.ReadString();
@@ -56,11 +56,11 @@ public class VersionSortReader
 			{
 				if(useList)
 				{
-					list.Add(new VersionSortAsset(path,size1,md5,sort,patchVersion));
+					list.Add(new VersionSortAsset(path,fileSize,md5,sort,patchVersion));
 				}else
 				{
 					// A duplicate path throws here.
-					dict.Add(path,new VersionSortAsset(path,size1,md5,sort,patchVersion));
+					dict.Add(path,new VersionSortAsset(path,fileSize,md5,sort,patchVersion));
 				}
 			}
 		}
@@ -117,12 +117,12 @@ public class VersionSortAsset:IComparable
 	}
 
 	public int CompareTo (object obj) {
-		VersionSortAsset t = obj as VersionSortAsset;
+		VersionSortAsset other = obj as VersionSortAsset;
 		// Sorts descending by sort compared as text, not as a number, so "9" comes before "10". A
 		// null on either side counts as equal.
-		if(sort!=null&&t.sort!=null)
+		if(sort!=null&&other.sort!=null)
 		{
-			return t.sort.CompareTo(sort);
+			return other.sort.CompareTo(sort);
 		}else
 		{
 			return 0;
