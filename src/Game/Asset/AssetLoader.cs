@@ -68,12 +68,12 @@ namespace Game.Asset
                 GameObject assetLoaderProxy = new GameObject("AssetLoaderProxy");
                 DontDestroyOnLoad(assetLoaderProxy);
                 _instance = assetLoaderProxy.AddComponent<AssetLoader>();
-                int newLev = SystemMemoryLevel.GetInstance().CurLev;
-                if (newLev == 2)
+                int memoryLevel = SystemMemoryLevel.GetInstance().CurLev;
+                if (memoryLevel == 2)
                 {
                     LOADING_COUNT = 6;
                 }
-                else if (newLev == 3)
+                else if (memoryLevel == 3)
                 {
                     LOADING_COUNT = 8;
                 }
