@@ -367,7 +367,6 @@ namespace Game.Asset
                 return true;
             }
 
-            // GetInsance is called as named.
             if (SubpackExtFileManager.GetInsance().ContainsFile(physicalPath))
             {
                 return true;
