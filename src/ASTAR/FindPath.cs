@@ -16,7 +16,7 @@ namespace ASTAR
         /// <summary>
         /// Searches from the end cell to the start cell, then follows the sources from the start
         /// cell, so the list runs from start to end. Null when either is blocked or no way joins
-        /// them. Nothing tells what lowWalk selects, so it is unused.
+        /// them. lowWalk is not used.
         /// </summary>
         public List<Vector2> Search(int endX, int endZ, int startX, int startZ, int lowWalk)
         {
