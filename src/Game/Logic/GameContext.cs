@@ -930,17 +930,17 @@ namespace Game.Logic
         private void CSLuaPreload()
         {
             LuaPreloadProcessor processor = new LuaPreloadProcessor(this);
-            processor.AddEndEvent(DoInitSamething);
+            processor.AddEndEvent(DoInitGameManagers);
             processor.Deal();
         }
 
-        private void DoInitSamething()
+        private void DoInitGameManagers()
         {
             this.LoadingPage.EnterGame(55 + 13);
-            CSTimerManager.GetInstance().AddTimerTask(new TimerTask(50, InitSamething));
+            CSTimerManager.GetInstance().AddTimerTask(new TimerTask(50, InitGameManagers));
         }
 
-        private void InitSamething()
+        private void InitGameManagers()
         {
             // A parse failure is only logged, and customParam stays null.
             if (customParamStr != null && customParamStr.Trim().Length > 0)
@@ -1040,7 +1040,7 @@ namespace Game.Logic
         //每一帧去驱动一次服务器通信
         public void Tick()
         {
-            // Does nothing until InitSamething has created the dispatcher.
+            // Does nothing until InitGameManagers has created the dispatcher.
             if (protocolDispatcher != null)
             {
                 protocolDispatcher.OnTick();
@@ -1174,7 +1174,7 @@ namespace Game.Logic
                     string customParamStr = dataMap["custom_param"].ToString();
                     if (customParamStr != null && customParamStr.Trim().Length > 0)
                     {
-                        // Kept as text and parsed into a LuaTable later, in InitSamething, once
+                        // Kept as text and parsed into a LuaTable later, in InitGameManagers, once
                         // the Lua state exists.
                         this.customParamStr = customParamStr.Trim();
                     }
