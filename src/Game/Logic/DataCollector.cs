@@ -242,7 +242,7 @@ namespace Game.Logic
             form.succeCallback = OnUserEntrySuccessLoaded;
             form.failCallback = OnUserEntryFailureLoaded;
             form.path = debug_url;
-            form.step = (int)step;
+            form.step = step;
 			StringBuilder builder = new StringBuilder();
 			builder.AppendFormat ("&device_id={0}", GetDeviceId ());
 			builder.AppendFormat("&device_type={0}", UrlEncode(GetDeviceType()));

@@ -717,7 +717,7 @@ namespace Game.Logic
             UnityEngine.Object.DontDestroyOnLoad(GameObject.Find("EventSystem"));
 
             //创建LoaderManager
-            loaderManager = root.AddComponent<LoaderManager>() as LoaderManager;
+            loaderManager = root.AddComponent<LoaderManager>();
 
             //判断是否是编辑器
             if (Application.platform == RuntimePlatform.OSXEditor || Application.platform == RuntimePlatform.WindowsEditor)

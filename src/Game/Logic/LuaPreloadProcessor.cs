@@ -111,7 +111,7 @@ namespace Game.Logic
                     else
                     {
                         // Example: lsize 30, 12 left gives 55 + 18/30 × 13 = 62.8.
-                        ctx.LoadingPage.EnterGame(55f + (((int)(lsize - count)) * 1.0f / lsize) * 13f);
+                        ctx.LoadingPage.EnterGame(55f + ((lsize - count) * 1.0f / lsize) * 13f);
                     }
                 }
                 CSTimerManager.GetInstance().AddTimerTask(new TimerTask(100, LoadLua));
