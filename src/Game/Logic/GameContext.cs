@@ -1390,9 +1390,8 @@ namespace Game.Logic
             Resources.UnloadUnusedAssets();
         }
 
-        public void GetRemoteTxt(string url, Action<string> acallback, int tryCount, string alert = "下载remotetxt信息失败，可能是网络不稳定，是否重试？")
+        public void GetRemoteTxt(string url, Action<string> callback, int tryCount, string alert = "下载remotetxt信息失败，可能是网络不稳定，是否重试？")
         {
-            Action<string> callback = acallback;
             HttpRequest request = new HttpRequest(new RequestInfo
             {
                 useRandom = false,
@@ -1431,9 +1430,8 @@ namespace Game.Logic
             callback.Invoke("error:" + errormsg);
         }
 
-        public void GetRemoteTxtWithAlertTxt(string url, Action<string> acallback, int tryCount, string alertTxt)
+        public void GetRemoteTxtWithAlertTxt(string url, Action<string> callback, int tryCount, string alertTxt)
         {
-            Action<string> callback = acallback;
             HttpRequest request = new HttpRequest(new RequestInfo
             {
                 useRandom = false,
