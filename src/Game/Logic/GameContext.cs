@@ -748,27 +748,27 @@ namespace Game.Logic
 
             SystemMemoryLevel.GetInstance().SetResolution();
 
-            IOSStreamAssetProcessor processor = new IOSStreamAssetProcessor(this);
-            CheckLocalApkVersionProcessor processor2 = new CheckLocalApkVersionProcessor(this);
-            BaseSettingProcessor processor3 = new BaseSettingProcessor(this);
-            ActionProcessor processor4 = new ActionProcessor(ReadBaseSetting);
-            ActionProcessor processor5 = new ActionProcessor(InitBugly);
-            LoadingPageProcessor processor6 = new LoadingPageProcessor(this);
-            CheckRemotApkProcessor processor7 = new CheckRemotApkProcessor(this);
+            IOSStreamAssetProcessor streamAssetProcessor = new IOSStreamAssetProcessor(this);
+            CheckLocalApkVersionProcessor localApkProcessor = new CheckLocalApkVersionProcessor(this);
+            BaseSettingProcessor baseSettingProcessor = new BaseSettingProcessor(this);
+            ActionProcessor readSettingProcessor = new ActionProcessor(ReadBaseSetting);
+            ActionProcessor buglyProcessor = new ActionProcessor(InitBugly);
+            LoadingPageProcessor loadingPageProcessor = new LoadingPageProcessor(this);
+            CheckRemotApkProcessor remoteApkProcessor = new CheckRemotApkProcessor(this);
 
             // Each processor starts the next one when it ends. In order these are: stream assets,
             // local apk version, base setting copy, ReadBaseSetting, Bugly, loading page, remote
             // apk check, then OnCompleted. ReadBaseSetting must come after the base setting step,
             // because it reads the file under localResPath.
-            processor.AddEndEvent(processor2.Deal);
-            processor2.AddEndEvent(processor3.Deal);
-            processor3.AddEndEvent(processor4.Deal);
-            processor4.AddEndEvent(processor5.Deal);
-            processor5.AddEndEvent(processor6.Deal);
-            processor6.AddEndEvent(processor7.Deal);
+            streamAssetProcessor.AddEndEvent(localApkProcessor.Deal);
+            localApkProcessor.AddEndEvent(baseSettingProcessor.Deal);
+            baseSettingProcessor.AddEndEvent(readSettingProcessor.Deal);
+            readSettingProcessor.AddEndEvent(buglyProcessor.Deal);
+            buglyProcessor.AddEndEvent(loadingPageProcessor.Deal);
+            loadingPageProcessor.AddEndEvent(remoteApkProcessor.Deal);
 
-            processor7.AddEndEvent(OnCompleted);
-            processor.Deal();
+            remoteApkProcessor.AddEndEvent(OnCompleted);
+            streamAssetProcessor.Deal();
             
         }
 
@@ -799,10 +799,10 @@ namespace Game.Logic
             CSSubpackageManager.GetInstance();
 
             //这个时候，各种base_setting已经拿到了
-            HotswapProcessor processor1 = new HotswapProcessor(InitLocalVersionJson);
+            HotswapProcessor hotswapProcessor = new HotswapProcessor(InitLocalVersionJson);
             // The asset update check runs first. The hotswap step and then the version json follow
             // when it ends.
-            AssetUpdater updater = new AssetUpdater(processor1.Deal);
+            AssetUpdater updater = new AssetUpdater(hotswapProcessor.Deal);
             updater.DoCheck();
 
         }
