@@ -169,20 +169,20 @@ namespace Game.Logic
                 return;
             }
 
-            string debug_url = null;
+            string url = null;
             int env = GetEnvironment();
             if (env == ENV_DEV){
-                debug_url = "http://192.168.1.110/index.php/device/activation";
+                url = "http://192.168.1.110/index.php/device/activation";
             }else if (env == ENV_OUTSIZE) {
-                debug_url = urlOutsize;
+                url = urlOutsize;
             }else if (env == ENV_FORMAL) {
-                debug_url = urlFormal;
+                url = urlFormal;
             }
 
             RequestFormInfo form = new RequestFormInfo();
             form.succeCallback = OnDeviceActiveSuccessLoaded;
             form.failCallback = OnDeviceActiveFailureLoaded;
-            form.path = debug_url;
+            form.path = url;
 			StringBuilder builder = new StringBuilder();
 			builder.AppendFormat ("&device_id={0}", GetDeviceId ());
             builder.AppendFormat("&device_type={0}", UrlEncode(GetDeviceType()));
@@ -223,25 +223,25 @@ namespace Game.Logic
                 return;
             }
 
-            string debug_url = null;
+            string url = null;
             int env = GetEnvironment();
             if (env == ENV_DEV)
             {
-                debug_url = "http://192.168.1.110/index.php/entry/step";
+                url = "http://192.168.1.110/index.php/entry/step";
             }
             else if (env == ENV_OUTSIZE)
             {
-                debug_url = urlStepOutsize;
+                url = urlStepOutsize;
             }
             else if (env == ENV_FORMAL)
             {
-                debug_url = urlStepFormal;
+                url = urlStepFormal;
             }
 
             RequestFormInfo form = new RequestFormInfo();
             form.succeCallback = OnUserEntrySuccessLoaded;
             form.failCallback = OnUserEntryFailureLoaded;
-            form.path = debug_url;
+            form.path = url;
             form.step = step;
 			StringBuilder builder = new StringBuilder();
 			builder.AppendFormat ("&device_id={0}", GetDeviceId ());
@@ -282,10 +282,10 @@ namespace Game.Logic
 
         private string GetMD5(string msg)
         {
-            MD5CryptoServiceProvider md5Buffer = new MD5CryptoServiceProvider();
-            byte[] @sbyte = System.Text.Encoding.UTF8.GetBytes(msg);
-            byte[] retData = md5Buffer.ComputeHash(@sbyte, 0, @sbyte.Length);
-            md5Buffer.Clear();
+            MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(msg);
+            byte[] retData = md5.ComputeHash(bytes, 0, bytes.Length);
+            md5.Clear();
             string codingbuffer = string.Empty;
             for (int i = 0; i < retData.Length; i++)
             {
@@ -330,9 +330,9 @@ namespace Game.Logic
             {
                 return this.deviceType;
             }
-            AndroidJavaClass jc2 = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-            AndroidJavaObject jo2 = jc2.GetStatic<AndroidJavaObject>("currentActivity");
-            this.deviceType = jo2.Call<string>("getDeviceType");
+            AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+            AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
+            this.deviceType = jo.Call<string>("getDeviceType");
             return this.deviceType;
         }
 
