@@ -75,26 +75,26 @@ namespace Game.Logic
                 // only when its texture exists, so a missing texture keeps the prefab sprite.
                 if (ctx.IsVerify)
                 {
-                    var txt = panel.transform.Find("StartPageArea").GetComponent<Image>();
+                    var image = panel.transform.Find("StartPageArea").GetComponent<Image>();
                     var texture = Resources.Load<Texture2D>("UI_StartPage/Scene_Start_Bg");
                     if (texture != null)
                     {
-                        txt.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
+                        image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
                             new Vector2(0.5f, 0.5f), 1f);
                     }
 
-                    txt = panel.transform.Find("ProgressBar/Fill Area/Fill").GetComponent<Image>();
+                    image = panel.transform.Find("ProgressBar/Fill Area/Fill").GetComponent<Image>();
                     texture = Resources.Load<Texture2D>("UI_StartPage/Scene_Start_Bar");
                     if (texture != null)
                     {
-                        txt.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
+                        image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
                             new Vector2(0.5f, 0.5f), 1f);
                     }
-                    txt = panel.transform.Find("ProgressBar/Fill Area/Fill/Image").GetComponent<Image>();
+                    image = panel.transform.Find("ProgressBar/Fill Area/Fill/Image").GetComponent<Image>();
                     texture = Resources.Load<Texture2D>("UI_StartPage/Start_Light");
                     if (texture != null)
                     {
-                        txt.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
+                        image.sprite = Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height),
                             new Vector2(0.5f, 0.5f), 1f);
                     }
 
