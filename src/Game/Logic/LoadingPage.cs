@@ -16,7 +16,7 @@ namespace Game.Logic
         {
             ctx = GameContext.GetInstance();
 
-            // The Format call at line 112 runs on the converted bgPath, not on the raw file name.
+            // The Format call in OnPrefabLoaded runs on the converted bgPath, not on the raw file name.
             prefabPath = ctx.FileNameToPath(prefabPath);
             bgPath = ctx.FileNameToPath(bgPath);
             msgPath = ctx.FileNameToPath(msgPath);
